@@ -1,0 +1,6 @@
+namespace HostApi
+{
+    using System.Runtime.CompilerServices;
+    using NuGet.Versioning;
+    using System.Diagnostics.CodeAnalysis;
+}
