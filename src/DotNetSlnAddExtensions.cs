@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-using static MethodImplOptions;
+using static System.Runtime.CompilerServices.MethodImplOptions;
 
 [ExcludeFromCodeCoverage]
 #pragma warning disable 1591 // disable warning Missing XML comment

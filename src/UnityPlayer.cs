@@ -65,5 +65,10 @@ public partial record UnityPlayer: ICommandLine
     /// <param name="command"></param>
     /// <param name="vars"></param>
     public static UnityPlayer operator -(UnityPlayer command, IEnumerable<(string, string)> vars) => command.RemoveVars(vars);
+
+    /// <summary>
+    /// The player's command line: its own executable, working directory, arguments and variables
+    /// </summary>
+    public CommandLine GetCommandLine() => new(ExecutablePath, WorkingDirectory, Args, Vars, ShortName);
 }
 #nullable disable

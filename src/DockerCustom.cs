@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// A docker command with arguments of the caller's own.
+/// </summary>
+public partial record DockerCustom(
+    IEnumerable<string> Args,
+    IEnumerable<(string key, string val)> Vars,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DockerCustom(params string[] args)
+        : this(args, [])
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet build-server shutdown command, which shuts down build servers.
+/// </summary>
+public partial record DotNetBuildServerShutdown(
+    IEnumerable<string> Args,
+    IEnumerable<(string name, string value)> Vars,
+    IEnumerable<DotNetBuildServer> Servers,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetBuildServerShutdown(params string[] args)
+        : this(args, [], [])
+    {
+    }
+}

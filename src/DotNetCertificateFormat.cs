@@ -1,0 +1,10 @@
+namespace HostApi;
+
+/// <summary>
+/// The format of an exported certificate.
+/// </summary>
+public enum DotNetCertificateFormat
+{
+    Pfx,
+    Pem
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet dev-certs https command, which manages the HTTPS development certificate.
+/// </summary>
+public partial record DotNetDevCertsHttps(
+    IEnumerable<string> Args,
+    IEnumerable<(string Key, string Value)> Vars,
+    bool? Check = null,
+    bool? Clean = null,
+    string ExportPath = "",
+    DotNetCertificateFormat? Format = null,
+    bool? Import = null,
+    bool? NoPassword = null,
+    string Password = "",
+    bool? Quiet = null,
+    bool? Trust = null,
+    bool? Verbose = null,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetDevCertsHttps(params string[] args)
+        : this(args, [])
+    {
+    }
+}

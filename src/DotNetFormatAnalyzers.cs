@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet format analyzers command, which applies analyzer fixes.
+/// </summary>
+public partial record DotNetFormatAnalyzers(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    IEnumerable<string> Diagnostics,
+    IEnumerable<string> Includes,
+    IEnumerable<string> Excludes,
+    string Project = "",
+    DotNetFormatSeverity? Severity = null,
+    bool? NoRestore = null,
+    bool? VerifyNoChanges = null,
+    bool? IncludeGenerated = null,
+    DotNetVerbosity? Verbosity = null,
+    string BinaryLog = "",
+    string Report = "",
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetFormatAnalyzers(params string[] args)
+        : this(args, [], [], [], [])
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet format style command, which applies code style fixes.
+/// </summary>
+public partial record DotNetFormatStyle(
+    IEnumerable<string> Args,
+    IEnumerable<(string Name, string Value)> Vars,
+    IEnumerable<string> Diagnostics,
+    IEnumerable<string> Includes,
+    IEnumerable<string> Excludes,
+    string Project = "",
+    bool? Folder = null,
+    DotNetFormatSeverity? Severity = null,
+    bool? NoRestore = null,
+    bool? VerifyNoChanges = null,
+    bool? IncludeGenerated = null,
+    DotNetVerbosity? Verbosity = null,
+    string BinaryLog = "",
+    string Report = "",
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetFormatStyle(params string[] args)
+        : this(args, [], [], [], [])
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget config paths command, which lists the NuGet configuration files in use.
+/// </summary>
+public partial record DotNetNuGetConfigPaths(
+    IEnumerable<string> Args,
+    IEnumerable<(string Name, string Value)> Vars,
+    string Directory = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetConfigPaths(params string[] args)
+        : this(args, [])
+    {
+    }
+}

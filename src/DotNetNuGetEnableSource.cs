@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget enable source command, which enables a package source.
+/// </summary>
+public partial record DotNetNuGetEnableSource(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    string Name = "",
+    string ConfigFile = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetEnableSource(params string[] args)
+        : this(args, [])
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget locals --list command, which lists the local NuGet caches.
+/// </summary>
+public partial record DotNetNuGetLocalsList(
+    IEnumerable<string> Args,
+    IEnumerable<(string Name, string Value)> Vars,
+    NuGetCacheLocation? CacheLocation = null,
+    bool? ForceEnglishOutput = null,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetLocalsList(params string[] args)
+        : this(args, [])
+    {
+    }
+}

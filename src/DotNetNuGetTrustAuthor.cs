@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget trust author command, which trusts the author of a package.
+/// </summary>
+public partial record DotNetNuGetTrustAuthor(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    string Name = "",
+    string Package = "",
+    bool? AllowUntrustedRoot = null,
+    string ConfigFile = "",
+    DotNetVerbosity? Verbosity = null,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetTrustAuthor(params string[] args)
+        : this(args, [])
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget trust list command, which lists the trusted signers.
+/// </summary>
+public partial record DotNetNuGetTrustList(
+    IEnumerable<string> Args,
+    IEnumerable<(string Name, string Value)> Vars,
+    string ConfigFile = "",
+    DotNetVerbosity? Verbosity = null,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetTrustList(params string[] args)
+        : this(args, [])
+    {
+    }
+}

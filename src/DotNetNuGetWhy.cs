@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet nuget why command, which shows why a package is in a project's graph.
+/// </summary>
+public partial record DotNetNuGetWhy(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    IEnumerable<string> Frameworks,
+    string Project = "",
+    string Package = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetNuGetWhy(params string[] args)
+        : this(args, [], [])
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet remove package command, which removes a package reference from a project.
+/// </summary>
+public partial record DotNetRemovePackage(
+    IEnumerable<string> Args,
+    IEnumerable<(string,string)> Vars,
+    string Project = "",
+    string Package = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetRemovePackage(params string[] args)
+        : this(args, [])
+    {
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet restore command, which restores the dependencies and tools of a project.
+/// </summary>
+public partial record DotNetRestore(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    IEnumerable<(string, string)> Props,
+    IEnumerable<string> Sources,
+    string Project = "",
+    string Arch = "",
+    string ConfigFile = "",
+    bool? DisableBuildServers = null,
+    bool? DisableParallel = null,
+    bool? Force = null,
+    bool? ForceEvaluate = null,
+    bool? IgnoreFailedSources = null,
+    string LockFilePath = "",
+    bool? LockedMode = null,
+    bool? NoCache = null,
+    bool? NoDependencies = null,
+    string Packages = "",
+    string Runtime = "",
+    DotNetTerminalLogger? TerminalLogger = null,
+    bool? UseCurrentRuntime = null,
+    bool? UseLockFile = null,
+    DotNetVerbosity? Verbosity = null,
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetRestore(params string[] args)
+        : this(args, [], [], [])
+    {
+    }
+}

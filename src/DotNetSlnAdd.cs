@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet sln add command, which adds projects to a solution.
+/// </summary>
+public partial record DotNetSlnAdd(
+    IEnumerable<string> Args,
+    IEnumerable<(string, string)> Vars,
+    IEnumerable<string> Projects,
+    string Solution = "",
+    bool? InRoot = null,
+    string SolutionFolder = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetSlnAdd(params string[] args)
+        : this(args, [], [])
+    {
+    }
+}

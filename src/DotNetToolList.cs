@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The dotnet tool list command, which lists the installed .NET tools.
+/// </summary>
+public partial record DotNetToolList(
+    IEnumerable<string> Args,
+    IEnumerable<(string Name, string Value)> Vars,
+    string Package = "",
+    bool? Global = null,
+    bool? Local = null,
+    string ToolPath = "",
+    bool? Diagnostics = null,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public DotNetToolList(params string[] args)
+        : this(args, [])
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace HostApi;
+
+/// <summary>
+/// How workloads are updated.
+/// </summary>
+public enum DotNetWorkloadUpdateMode
+{
+    WorkloadSet,
+    Manifests
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace HostApi;
+
+/// <summary>
+/// The MSBuild command, run as dotnet msbuild or by its own executable.
+/// </summary>
+public partial record MSBuild(
+    IEnumerable<string> Args,
+    IEnumerable<(string name, string value)> Props,
+    IEnumerable<(string name, string value)> Vars,
+    IEnumerable<(string name, string value)> RestoreProps,
+    IEnumerable<string> InputResultsCaches,
+    IEnumerable<string> IgnoreProjectExtensions,
+    IEnumerable<string> WarnAsError,
+    IEnumerable<string> WarnAsMessage,
+    string ExecutablePath = "",
+    string WorkingDirectory = "",
+    string Project = "",
+    string Target = "",
+    int? MaxCpuCount = null,
+    string ToolsVersion = "",
+    bool? NodeReuse = null,
+    string Preprocess = "",
+    bool DetailedSummary = false,
+    bool? Restore = null,
+    string ProfileEvaluation = "",
+    bool? IsolateProjects = null,
+    string OutputResultsCache = "",
+    bool? GraphBuild = null,
+    bool? LowPriority = null,
+    bool? NoAutoResponse = null,
+    bool? NoLogo = null,
+    bool? DisplayVersion = null,
+    DotNetVerbosity? Verbosity = null,
+    bool? Diagnostics = null,
+    string ShortName = "")
+{
+    /// <summary>
+    /// Creates the command with the given arguments and no other values.
+    /// </summary>
+    /// <param name="args">The arguments passed after all other values.</param>
+    public MSBuild(params string[] args)
+        : this(args, [], [], [], [], [], [], [])
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace HostApi;
+
+/// <summary>
+/// The format of a package source list.
+/// </summary>
+public enum NuGetListFormat
+{
+    Detailed,
+    Short
+}

@@ -1,0 +1,10 @@
+namespace HostApi;
+
+/// <summary>
+/// The type of a NuGet package.
+/// </summary>
+public enum NuGetPackageType
+{
+    Package,
+    Tool
+}
