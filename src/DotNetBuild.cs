@@ -33,7 +33,7 @@ public partial record DotNetBuild(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -43,4 +43,31 @@ public partial record DotNetBuild(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "build")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Option("/p:RestoreSources=", Sources, ";")
+            .Option("--arch", Arch)
+            .Option("--artifacts-path", ArtifactsPath)
+            .Option("--configuration", Configuration)
+            .Flag("--disable-build-servers", DisableBuildServers)
+            .Option("--framework", Framework)
+            .Flag("--force", Force)
+            .Flag("--no-dependencies", NoDependencies)
+            .Flag("--no-incremental", NoIncremental)
+            .Flag("--no-restore", NoRestore)
+            .Flag("--nologo", NoLogo)
+            .Flag("--no-self-contained", NoSelfContained)
+            .Option("--output", Output)
+            .Option("--os", OS)
+            .Option("--runtime", Runtime)
+            .Flag("--self-contained", SelfContained)
+            .Switch(TerminalLogger)
+            .Option("--verbosity", Verbosity)
+            .Flag("--use-current-runtime", UseCurrentRuntime)
+            .Option("--version-suffix", VersionSuffix)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }
