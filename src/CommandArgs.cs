@@ -60,6 +60,12 @@ internal static class CommandArgs
         args.Option(name, value?.ToString(CultureInfo.InvariantCulture));
 
     /// <summary>
+    /// Adds the option with "true" or "false" where the value is set, for switches that take either.
+    /// </summary>
+    internal static List<string> Option(this List<string> args, string name, bool? value) =>
+        args.Option(name, value?.ToString().ToLowerInvariant());
+
+    /// <summary>
     /// Adds the option with the word of its enum value where the value is set.
     /// </summary>
     internal static List<string> Option(this List<string> args, string name, Enum value) =>

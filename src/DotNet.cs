@@ -20,7 +20,7 @@ public partial record DotNet(
     bool? ListSdks = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -30,4 +30,18 @@ public partial record DotNet(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics)
+            .Options("--additionalprobingpath", AdditionalProbingPaths)
+            .Option("--additional-deps", AdditionalDeps)
+            .Option("--fx-version", FxVersion)
+            .Option("--roll-forward", RollForward)
+            .Flag("--info", Info)
+            .Flag("--version", Version)
+            .Flag("--list-runtimes", ListRuntimes)
+            .Flag("--list-sdks", ListSdks)
+            .Operand(PathToApplication)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -21,7 +21,7 @@ public partial record DotNetClean(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -31,4 +31,19 @@ public partial record DotNetClean(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "clean")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Option("--artifacts-path", ArtifactsPath)
+            .Option("--configuration", Configuration)
+            .Option("--framework", Framework)
+            .Flag("--nologo", NoLogo)
+            .Option("--output", Output)
+            .Option("--runtime", Runtime)
+            .Switch(TerminalLogger)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

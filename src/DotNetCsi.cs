@@ -15,7 +15,7 @@ public partial record DotNetCsi(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -25,4 +25,13 @@ public partial record DotNetCsi(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "csi")
+            .Flag("--version", Version)
+            .Options("--source", Sources)
+            .Options("--property:", Props)
+            .Operand(Script)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

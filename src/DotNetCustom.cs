@@ -13,7 +13,7 @@ public partial record DotNetCustom(
     DotNetVerbosity? Verbosity = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -23,4 +23,8 @@ public partial record DotNetCustom(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        new List<string>().ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -18,7 +18,7 @@ public partial record DotNetExec(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -28,4 +28,16 @@ public partial record DotNetExec(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "exec")
+            .Options("--additionalprobingpath", AdditionalProbingPaths)
+            .Option("--depsfile", DepsFile)
+            .Option("--additional-deps", AdditionalDeps)
+            .Option("--fx-version", FxVersion)
+            .Option("--roll-forward", RollForward)
+            .Option("--runtimeconfig", RuntimeConfig)
+            .Operand(PathToApplication)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

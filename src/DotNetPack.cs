@@ -33,7 +33,7 @@ public partial record DotNetPack(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -43,4 +43,27 @@ public partial record DotNetPack(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "pack")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Option("/p:RestoreSources=", Sources, ";")
+            .Option("--artifacts-path", ArtifactsPath)
+            .Option("--configuration", Configuration)
+            .Flag("--force", Force)
+            .Option("/p:IncludeSource=", IncludeSource)
+            .Option("/p:IncludeSymbols=", IncludeSymbols)
+            .Flag("--no-build", NoBuild)
+            .Flag("--no-dependencies", NoDependencies)
+            .Flag("--no-restore", NoRestore)
+            .Flag("--nologo", NoLogo)
+            .Option("--output", Output)
+            .Option("--runtime", Runtime)
+            .Switch(TerminalLogger)
+            .Option("--verbosity", Verbosity)
+            .Flag("--use-current-runtime", UseCurrentRuntime)
+            .Option("--version-suffix", VersionSuffix)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

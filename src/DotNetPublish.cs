@@ -34,7 +34,7 @@ public partial record DotNetPublish(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -44,4 +44,32 @@ public partial record DotNetPublish(
         : this(args, [], [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "publish")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Option("/p:RestoreSources=", Sources, ";")
+            .Options("--manifest", Manifests)
+            .Option("--arch", Arch)
+            .Option("--artifacts-path", ArtifactsPath)
+            .Option("--configuration", Configuration)
+            .Flag("--disable-build-servers", DisableBuildServers)
+            .Option("--framework", Framework)
+            .Flag("--force", Force)
+            .Flag("--no-build", NoBuild)
+            .Flag("--no-dependencies", NoDependencies)
+            .Flag("--nologo", NoLogo)
+            .Flag("--no-restore", NoRestore)
+            .Option("--output", Output)
+            .Option("--os", OS)
+            .Flag("--self-contained", SelfContained)
+            .Flag("--no-self-contained", NoSelfContained)
+            .Option("--runtime", Runtime)
+            .Switch(TerminalLogger)
+            .Flag("--use-current-runtime", UseCurrentRuntime)
+            .Option("--verbosity", Verbosity)
+            .Option("--version-suffix", VersionSuffix)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

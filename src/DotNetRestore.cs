@@ -31,7 +31,7 @@ public partial record DotNetRestore(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -41,4 +41,29 @@ public partial record DotNetRestore(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "restore")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Option("/p:RestoreSources=", Sources, ";")
+            .Option("--arch", Arch)
+            .Option("--configfile", ConfigFile)
+            .Flag("--disable-build-servers", DisableBuildServers)
+            .Flag("--disable-parallel", DisableParallel)
+            .Flag("--force", Force)
+            .Flag("--force-evaluate", ForceEvaluate)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Option("--lock-file-path", LockFilePath)
+            .Flag("--locked-mode", LockedMode)
+            .Flag("--no-http-cache", NoCache)
+            .Flag("--no-dependencies", NoDependencies)
+            .Option("--packages", Packages)
+            .Option("--runtime", Runtime)
+            .Switch(TerminalLogger)
+            .Flag("--use-current-runtime", UseCurrentRuntime)
+            .Flag("--use-lock-file", UseLockFile)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

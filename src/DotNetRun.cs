@@ -26,7 +26,7 @@ public partial record DotNetRun(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -36,4 +36,24 @@ public partial record DotNetRun(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "run")
+            .Options("/p:", Props)
+            .Option("--arch", Arch)
+            .Option("--configuration", Configuration)
+            .Option("--framework", Framework)
+            .Flag("--force", Force)
+            .Option("--launch-profile", LaunchProfile)
+            .Flag("--no-build", NoBuild)
+            .Flag("--no-dependencies", NoDependencies)
+            .Flag("--no-launch-profile", NoLaunchProfile)
+            .Flag("--no-restore", NoRestore)
+            .Option("--os", OS)
+            .Option("--project", Project)
+            .Option("--runtime", Runtime)
+            .Switch(TerminalLogger)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

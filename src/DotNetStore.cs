@@ -20,7 +20,7 @@ public partial record DotNetStore(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -30,4 +30,18 @@ public partial record DotNetStore(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "store")
+            .Options("--manifest", Manifests)
+            .Option("--framework", Framework)
+            .Option("--runtime", Runtime)
+            .Option("--framework-version", FrameworkVersion)
+            .Option("--output", Output)
+            .Flag("--skip-optimization", SkipOptimization)
+            .Flag("--skip-symbols", SkipSymbols)
+            .Option("--verbosity", Verbosity)
+            .Option("--working-dir", Directory)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

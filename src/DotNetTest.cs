@@ -42,7 +42,7 @@ public partial record DotNetTest(
     DotNetTerminalLogger? TerminalLogger = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -52,4 +52,39 @@ public partial record DotNetTest(
         : this(args, [], [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "test")
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Options("--environment", Environments)
+            .Options("--logger", Loggers)
+            .Option("--test-adapter-path", TestAdapterPath)
+            .Option("--arch", Arch)
+            .Option("--artifacts-path", ArtifactsPath)
+            .Flag("--blame", Blame)
+            .Flag("--blame-crash", BlameCrash)
+            .Option("--blame-crash-dump-type", BlameCrashDumpType)
+            .Flag("--blame-crash-collect-always", BlameCrashCollectAlways)
+            .Flag("--blame-hang", BlameHang)
+            .Option("--blame-hang-dump-type", BlameHangDumpType)
+            .Option("--blame-hang-timeout", BlameHangTimeout is { } timeout ? $"{(long)timeout.TotalMilliseconds}ms" : null)
+            .Option("--configuration", Configuration)
+            .Option("--collect", Collect)
+            .Option("--diag", Diag)
+            .Option("--framework", Framework)
+            .Option("--filter", Filter)
+            .Flag("--no-build", NoBuild)
+            .Flag("--nologo", NoLogo)
+            .Flag("--no-restore", NoRestore)
+            .Option("--output", Output)
+            .Option("--os", OS)
+            .Option("--results-directory", ResultsDirectory)
+            .Option("--runtime", Runtime)
+            .Option("--settings", Settings)
+            .Flag("--list-tests", ListTests)
+            .Option("--verbosity", Verbosity)
+            .Switch(TerminalLogger)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

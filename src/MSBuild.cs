@@ -34,7 +34,7 @@ public partial record MSBuild(
     bool? DisplayVersion = null,
     DotNetVerbosity? Verbosity = null,
     bool? Diagnostics = null,
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -44,4 +44,32 @@ public partial record MSBuild(
         : this(args, [], [], [], [], [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        (string.IsNullOrEmpty(ExecutablePath) ? CommandArgs.DotNet(Diagnostics, "msbuild") : [])
+            .Operand(Project)
+            .Options("/p:", Props)
+            .Options("-restoreProperty:", RestoreProps)
+            .Option("-inputResultsCaches:", InputResultsCaches, ";")
+            .Option("-ignoreProjectExtensions:", IgnoreProjectExtensions, ";")
+            .Option("-warnAsError:", WarnAsError, ";")
+            .Option("-warnAsMessage:", WarnAsMessage, ";")
+            .Option("-target:", Target)
+            .Option("-maxCpuCount:", MaxCpuCount)
+            .Option("-toolsVersion:", ToolsVersion)
+            .Option("-nodeReuse:", NodeReuse)
+            .Option("-preprocess:", Preprocess)
+            .Flag("-detailedSummary", DetailedSummary)
+            .Option("-restore:", Restore)
+            .Option("-profileEvaluation:", ProfileEvaluation)
+            .Option("-isolateProjects:", IsolateProjects)
+            .Option("-outputResultsCache:", OutputResultsCache)
+            .Option("-graphBuild:", GraphBuild)
+            .Option("-lowPriority:", LowPriority)
+            .Flag("-noAutoResponse", NoAutoResponse)
+            .Option("-noLogo:", NoLogo)
+            .Flag("-version", DisplayVersion)
+            .Option("-verbosity:", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

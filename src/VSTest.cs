@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -30,7 +31,7 @@ public partial record VSTest(
     bool? InIsolation = null,
     DotNetVerbosity? Verbosity = null,
     bool? Diagnostics = null,
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -39,5 +40,31 @@ public partial record VSTest(
     public VSTest(params string[] args)
         : this([], args, [], [], [])
     {
+    }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine()
+    {
+        var runSettings = (RunSettings ?? []).Select(setting => $"{setting.Item1}={setting.Item2}").ToList();
+        return (string.IsNullOrEmpty(ExecutablePath) ? CommandArgs.DotNet(Diagnostics, "vstest") : [])
+            .Operand(TestFileNames)
+            .Options("--logger:", Loggers)
+            .Option("--Tests:", Tests)
+            .Option("--TestCaseFilter:", TestCaseFilter)
+            // dotnet vstest takes these two only in their /Name:value form.
+            .Option("/Framework:", Framework)
+            .Option("/Platform:", Platform)
+            .Option("--Settings:", Settings)
+            .Flag("--ListTests", ListTests)
+            .Flag("--Parallel", Parallel)
+            .Option("--TestAdapterPath:", TestAdapterPath)
+            .Flag("--Blame", Blame)
+            .Option("--Diag:", Diag)
+            .Option("--ResultsDirectory:", ResultsDirectory)
+            .Option("--ParentProcessId:", ParentProcessId)
+            .Option("--Port:", Port)
+            .Option("--Collect:", Collect)
+            .Flag("--InIsolation", InIsolation)
+            .ToCommandLine(runSettings.Count > 0 ? [.. Args ?? [], "--", .. runSettings] : Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
     }
 }
