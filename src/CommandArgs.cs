@@ -91,6 +91,21 @@ internal static class CommandArgs
         args.Option(name, string.Join(separator, values ?? []));
 
     /// <summary>
+    /// Adds the option followed by each value that is set, as separate arguments, where any is set.
+    /// </summary>
+    internal static List<string> OptionList(this List<string> args, string name, IEnumerable<string> values)
+    {
+        var set = (values ?? []).Where(value => !string.IsNullOrEmpty(value)).ToList();
+        if (set.Count > 0)
+        {
+            args.Add(name);
+            args.AddRange(set);
+        }
+
+        return args;
+    }
+
+    /// <summary>
     /// Adds the flag where the value is true.
     /// </summary>
     internal static List<string> Flag(this List<string> args, string name, bool? value)

@@ -19,7 +19,7 @@ public partial record DotNetAddPackage(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -29,4 +29,17 @@ public partial record DotNetAddPackage(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "add")
+            .Operand(Project)
+            .Operand("package", Package)
+            .Options("--source", Sources)
+            .Option("--framework", Framework)
+            .Flag("--no-restore", NoRestore)
+            .Option("--package-directory", PackageDirectory)
+            .Flag("--prerelease", Prerelease)
+            .Option("--version", Version)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

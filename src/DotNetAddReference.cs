@@ -14,7 +14,7 @@ public partial record DotNetAddReference(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -24,4 +24,13 @@ public partial record DotNetAddReference(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "add")
+            .Operand(Project)
+            .Operand("reference")
+            .Operand(References)
+            .Option("--framework", Framework)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

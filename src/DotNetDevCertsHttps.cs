@@ -21,7 +21,7 @@ public partial record DotNetDevCertsHttps(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -31,4 +31,23 @@ public partial record DotNetDevCertsHttps(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    /// <remarks>
+    /// "--import" takes the certificate's path as the next argument, so it is written last, just before
+    /// <see cref="Args"/>, whose first item is then that path.
+    /// </remarks>
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "dev-certs", "https")
+            .Flag("--check", Check)
+            .Flag("--clean", Clean)
+            .Option("--export-path", ExportPath)
+            .Option("--format", Format)
+            .Flag("--no-password", NoPassword)
+            .Option("--password", Password)
+            .Flag("--quiet", Quiet)
+            .Flag("--trust", Trust)
+            .Flag("--verbose", Verbose)
+            .Flag("--import", Import)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

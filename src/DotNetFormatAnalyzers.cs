@@ -21,7 +21,7 @@ public partial record DotNetFormatAnalyzers(
     string Report = "",
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -31,4 +31,20 @@ public partial record DotNetFormatAnalyzers(
         : this(args, [], [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(null, "format", "analyzers")
+            .Operand(Project)
+            .OptionList("--diagnostics", Diagnostics)
+            .Options("--include", Includes)
+            .Options("--exclude", Excludes)
+            .Option("--severity", Severity)
+            .Flag("--no-restore", NoRestore)
+            .Flag("--verify-no-changes", VerifyNoChanges)
+            .Flag("--include-generated", IncludeGenerated)
+            .Option("--verbosity", Verbosity)
+            .Option("--binarylog", BinaryLog)
+            .Option("--report", Report)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -22,7 +22,7 @@ public partial record DotNetFormatStyle(
     string Report = "",
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +32,23 @@ public partial record DotNetFormatStyle(
         : this(args, [], [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    /// <remarks>
+    /// <see cref="Folder"/> is not written: dotnet format style on this SDK has no --folder option.
+    /// </remarks>
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(null, "format", "style")
+            .Operand(Project)
+            .OptionList("--diagnostics", Diagnostics)
+            .Options("--include", Includes)
+            .Options("--exclude", Excludes)
+            .Option("--severity", Severity)
+            .Flag("--no-restore", NoRestore)
+            .Flag("--verify-no-changes", VerifyNoChanges)
+            .Flag("--include-generated", IncludeGenerated)
+            .Option("--verbosity", Verbosity)
+            .Option("--binarylog", BinaryLog)
+            .Option("--report", Report)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

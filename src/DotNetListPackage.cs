@@ -22,7 +22,7 @@ public partial record DotNetListPackage(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +32,21 @@ public partial record DotNetListPackage(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "list")
+            .Operand(Project)
+            .Operand("package")
+            .Options("--framework", Frameworks)
+            .Options("--source", Sources)
+            .Option("--config", Config)
+            .Flag("--deprecated", Deprecated)
+            .Flag("--highest-minor", HighestMinor)
+            .Flag("--highest-patch", HighestPatch)
+            .Flag("--include-prerelease", IncludePrerelease)
+            .Flag("--include-transitive", IncludeTransitive)
+            .Flag("--outdated", Outdated)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -20,7 +20,7 @@ public partial record DotNetPackageSearch(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -30,4 +30,18 @@ public partial record DotNetPackageSearch(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "package", "search")
+            .Operand(SearchTerm)
+            .Options("--source", Sources)
+            .Option("--configfile", ConfigFile)
+            .Flag("--exact-match", ExactMatch)
+            .Option("--format", Format)
+            .Flag("--prerelease", Prerelease)
+            .Option("--skip", Skip)
+            .Option("--take", Take)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

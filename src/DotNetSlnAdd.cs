@@ -15,7 +15,7 @@ public partial record DotNetSlnAdd(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -25,4 +25,14 @@ public partial record DotNetSlnAdd(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "sln")
+            .Operand(Solution)
+            .Operand("add")
+            .Operand(Projects)
+            .Flag("--in-root", InRoot)
+            .Option("--solution-folder", SolutionFolder)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }
