@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -19,7 +20,7 @@ public partial record DotNetNuGetAddSource(
     bool? Diagnostics = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -29,4 +30,17 @@ public partial record DotNetNuGetAddSource(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "add", "source")
+            .Operand(Source)
+            .Option("--valid-authentication-types", ValidAuthenticationTypes?.Select(type => type.Word()), ",")
+            .Option("--configfile", ConfigFile)
+            .Flag("--allow-insecure-connections", AllowInsecureConnections)
+            .Option("--name", Name)
+            .Option("--password", Password)
+            .Flag("--store-password-in-clear-text", StorePasswordInClearText)
+            .Option("--username", Username)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -14,7 +14,7 @@ public partial record DotNetNuGetConfigGet(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -24,4 +24,12 @@ public partial record DotNetNuGetConfigGet(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "config", "get")
+            .Operand(ConfigKey)
+            .Flag("--show-path", ShowPath)
+            .Option("--working-directory", Directory)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -17,7 +17,7 @@ public partial record DotNetNuGetDelete(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -27,4 +27,14 @@ public partial record DotNetNuGetDelete(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "delete")
+            .Operand(Package, PackageVersion)
+            .Flag("--force-english-output", ForceEnglishOutput)
+            .Option("--api-key", ApiKey)
+            .Flag("--no-service-endpoint", NoServiceEndpoint)
+            .Option("--source", Source)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -13,7 +13,7 @@ public partial record DotNetNuGetDisableSource(
     bool? Diagnostics = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -23,4 +23,11 @@ public partial record DotNetNuGetDisableSource(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "disable", "source")
+            .Operand(Name)
+            .Option("--configfile", ConfigFile)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

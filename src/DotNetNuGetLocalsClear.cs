@@ -13,7 +13,7 @@ public partial record DotNetNuGetLocalsClear(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -23,4 +23,12 @@ public partial record DotNetNuGetLocalsClear(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "locals")
+            .Operand(CacheLocation?.Word())
+            .Flag("--clear", true)
+            .Flag("--force-english-output", ForceEnglishOutput)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

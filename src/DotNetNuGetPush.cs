@@ -23,7 +23,7 @@ public partial record DotNetNuGetPush(
     bool? Diagnostics = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -33,4 +33,20 @@ public partial record DotNetNuGetPush(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "push")
+            .Operand(Package)
+            .Flag("--disable-buffering", DisableBuffering)
+            .Flag("--force-english-output", ForceEnglishOutput)
+            .Option("--api-key", ApiKey)
+            .Flag("--no-symbols", NoSymbols)
+            .Flag("--no-service-endpoint", NoServiceEndpoint)
+            .Option("--source", Source)
+            .Flag("--skip-duplicate", SkipDuplicate)
+            .Option("--symbol-api-key", SymbolApiKey)
+            .Option("--symbol-source", SymbolSource)
+            .Option("--timeout", Timeout)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

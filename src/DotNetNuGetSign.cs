@@ -24,7 +24,7 @@ public partial record DotNetNuGetSign(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -34,4 +34,22 @@ public partial record DotNetNuGetSign(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "sign")
+            .Operand(Packages)
+            .Option("--certificate-path", CertificatePath)
+            .Option("--certificate-store-name", CertificateStoreName)
+            .Option("--certificate-store-location", CertificateStoreLocation)
+            .Option("--certificate-subject-name", CertificateSubjectName)
+            .Option("--certificate-fingerprint", CertificateFingerprint)
+            .Option("--certificate-password", CertificatePassword)
+            .Option("--hash-algorithm", HashAlgorithm)
+            .Option("--output", Output)
+            .Flag("--overwrite", Overwrite)
+            .Option("--timestamp-hash-algorithm", TimestampHashAlgorithm)
+            .Option("--timestamper", TimestampingServer)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

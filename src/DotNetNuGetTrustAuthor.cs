@@ -16,7 +16,7 @@ public partial record DotNetNuGetTrustAuthor(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -26,4 +26,13 @@ public partial record DotNetNuGetTrustAuthor(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "trust", "author")
+            .Operand(Name, Package)
+            .Flag("--allow-untrusted-root", AllowUntrustedRoot)
+            .Option("--configfile", ConfigFile)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -17,7 +17,7 @@ public partial record DotNetNuGetTrustRepository(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -27,4 +27,14 @@ public partial record DotNetNuGetTrustRepository(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "trust", "repository")
+            .Operand(Name, Package)
+            .Option("--owners", Owners, ";")
+            .Flag("--allow-untrusted-root", AllowUntrustedRoot)
+            .Option("--configfile", ConfigFile)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -16,7 +16,7 @@ public partial record DotNetNuGetTrustSource(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -26,4 +26,14 @@ public partial record DotNetNuGetTrustSource(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "trust", "source")
+            .Operand(Name)
+            .Option("--owners", Owners, ";")
+            .Option("--configfile", ConfigFile)
+            .Option("--source-url", SourceUrl)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -18,7 +19,7 @@ public partial record DotNetNuGetUpdateSource(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -28,4 +29,16 @@ public partial record DotNetNuGetUpdateSource(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "update", "source")
+            .Operand(Name)
+            .Option("--valid-authentication-types", ValidAuthenticationTypes?.Select(type => type.Word()), ",")
+            .Option("--configfile", ConfigFile)
+            .Option("--password", Password)
+            .Option("--source", Source)
+            .Flag("--store-password-in-clear-text", StorePasswordInClearText)
+            .Option("--username", Username)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

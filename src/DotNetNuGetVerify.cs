@@ -16,7 +16,7 @@ public partial record DotNetNuGetVerify(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -26,4 +26,14 @@ public partial record DotNetNuGetVerify(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "nuget", "verify")
+            .Operand(Packages)
+            .Options("--certificate-fingerprint", Fingerprints)
+            .Flag("--all", All)
+            .Option("--configfile", ConfigFile)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }
