@@ -10,7 +10,7 @@ public partial record DockerCustom(
     IEnumerable<(string key, string val)> Vars,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -20,4 +20,9 @@ public partial record DockerCustom(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        new List<string>()
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName, "docker");
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -36,7 +37,7 @@ public partial record DockerRun(
     string EnvFile = "",
     bool Interactive = false,
     bool Tty = false,
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Runs the command line in a container of the image.
@@ -46,5 +47,41 @@ public partial record DockerRun(
     public DockerRun(ICommandLine commandLine, string image)
         : this(commandLine, image, [], [], [], [], [], [], [], [])
     {
+    }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine()
+    {
+        var commandLine = CommandLine?.GetCommandLine();
+        return new List<string> { "run" }
+            .Operand(Options)
+            .Options("--expose", ExposedPorts)
+            .Options("--publish", PublishedPorts)
+            .Options("--mount", Mounts)
+            .Options("--volume", (Volumes ?? []).Select(volume => $"{volume.HostPath}:{volume.ContainerPath}"))
+            .Options("--add-host", (Hosts ?? []).Select(host => $"{host.Host}:{host.Target}"))
+            .Option("--cpus", CPUs)
+            .Option("--entrypoint", EntryPoint)
+            .Option("--hostname", HostName)
+            .Option("--kernel-memory", KernelMemory)
+            .Option("--memory", Memory)
+            .Option("--name", Name)
+            .Option("--network", Network)
+            .Option("--platform", Platform)
+            .Flag("--privileged", Privileged)
+            .Option("--pull", Pull)
+            .Flag("--quiet", Quiet)
+            .Flag("--read-only", ReadOnly)
+            .Flag("--rm", AutoRemove)
+            .Option("--user", User)
+            .Option("--workdir", ContainerWorkingDirectory)
+            .Option("--env-file", EnvFile)
+            .Flag("--interactive", Interactive)
+            .Flag("--tty", Tty)
+            .Options("--env", commandLine?.Vars)
+            .Operand(Args)
+            .Operand(Image)
+            .Operand(commandLine?.ExecutablePath)
+            .ToCommandLine(commandLine?.Args, ExecutablePath, WorkingDirectory, Vars, ShortName, "docker");
     }
 }

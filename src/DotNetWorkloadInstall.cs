@@ -22,7 +22,7 @@ public partial record DotNetWorkloadInstall(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +32,19 @@ public partial record DotNetWorkloadInstall(
         : this(args, [], [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "workload", "install")
+            .Operand(Workloads)
+            .Options("--source", Sources)
+            .Option("--configfile", ConfigFile)
+            .Flag("--disable-parallel", DisableParallel)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--include-previews", IncludePreviews)
+            .Flag("--no-http-cache", NoCache)
+            .Flag("--skip-manifest-update", SkipManifestUpdate)
+            .Option("--temp-dir", TempDir)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

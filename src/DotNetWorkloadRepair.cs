@@ -19,7 +19,7 @@ public partial record DotNetWorkloadRepair(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -29,4 +29,15 @@ public partial record DotNetWorkloadRepair(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "workload", "repair")
+            .Options("--source", Sources)
+            .Option("--configfile", ConfigFile)
+            .Flag("--disable-parallel", DisableParallel)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--no-http-cache", NoCache)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -22,7 +22,7 @@ public partial record DotNetWorkloadUpdate(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +32,19 @@ public partial record DotNetWorkloadUpdate(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "workload", "update")
+            .Options("--source", Sources)
+            .Flag("--advertising-manifests-only", AdvertisingManifestsOnly)
+            .Option("--configfile", ConfigFile)
+            .Flag("--disable-parallel", DisableParallel)
+            .Flag("--from-previous-sdk", FromPreviousSdk)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--include-previews", IncludePreviews)
+            .Flag("--no-http-cache", NoCache)
+            .Option("--temp-dir", TempDir)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }
