@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -22,7 +23,7 @@ public partial record DotNetNew(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +33,21 @@ public partial record DotNetNew(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "new")
+            .Operand(TemplateName)
+            .Flag("--dry-run", DryRun)
+            .Flag("--force", Force)
+            .Option("--language", Language)
+            .Option("--name", Name)
+            .Option("--framework", Framework)
+            .Flag("--no-update-check", NoUpdateCheck)
+            .Option("--output", Output)
+            .Flag("--no-restore", NoRestore)
+            .Option("--project", Project)
+            .Option("--verbosity", Verbosity)
+            .Operand((Vars ?? []).SelectMany(parameter => new[] { "--" + parameter.Name, parameter.Value }))
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, [], ShortName);
 }

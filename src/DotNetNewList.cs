@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -22,7 +23,7 @@ public partial record DotNetNewList(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -32,4 +33,20 @@ public partial record DotNetNewList(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "new", "list")
+            .Operand(TemplateName)
+            .Options("--columns", (Columns ?? []).Select(column => column.Word()))
+            .Option("--author", Author)
+            .Flag("--columns-all", ColumnsAll)
+            .Flag("--ignore-constraints", IgnoreConstraints)
+            .Option("--language", Language)
+            .Option("--output", Output)
+            .Option("--project", Project)
+            .Option("--tag", Tag)
+            .Option("--type", Type)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace HostApi;
 
@@ -20,7 +21,7 @@ public partial record DotNetNewSearch(
     bool? Diagnostics = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -30,4 +31,18 @@ public partial record DotNetNewSearch(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "new", "search")
+            .Operand(TemplateName)
+            .Options("--columns", (Columns ?? []).Select(column => column.Word()))
+            .Option("--author", Author)
+            .Flag("--columns-all", ColumnsAll)
+            .Option("--language", Language)
+            .Option("--package", Package)
+            .Option("--tag", Tag)
+            .Option("--type", Type)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -13,7 +13,7 @@ public partial record DotNetNewUninstall(
     bool? Diagnostics = null,
     string ExecutablePath = null,
     string WorkingDirectory = null,
-    string ShortName = null)
+    string ShortName = null) : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -23,4 +23,11 @@ public partial record DotNetNewUninstall(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "new", "uninstall")
+            .Operand(Package)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

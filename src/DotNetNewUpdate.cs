@@ -15,7 +15,7 @@ public partial record DotNetNewUpdate(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -25,4 +25,13 @@ public partial record DotNetNewUpdate(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "new", "update")
+            .Options("--add-source", Sources)
+            .Flag("--check-only", CheckOnly)
+            .Flag("--dry-run", DryRun)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -28,7 +28,7 @@ public partial record DotNetToolInstall(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -38,4 +38,26 @@ public partial record DotNetToolInstall(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "install")
+            .Operand(Package)
+            .Options("--add-source", Sources)
+            .Flag("--allow-downgrade", AllowDowngrade)
+            .Option("--arch", Arch)
+            .Option("--configfile", ConfigFile)
+            .Flag("--create-manifest-if-needed", CreateManifestIfNeeded)
+            .Flag("--disable-parallel", DisableParallel)
+            .Option("--framework", Framework)
+            .Flag("--global", Global)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--local", Local)
+            .Flag("--no-http-cache", NoCache)
+            .Flag("--prerelease", Prerelease)
+            .Option("--tool-manifest", ToolManifest)
+            .Option("--tool-path", ToolPath)
+            .Option("--verbosity", Verbosity)
+            .Option("--version", Version)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -15,7 +15,7 @@ public partial record DotNetToolList(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -25,4 +25,13 @@ public partial record DotNetToolList(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "list")
+            .Operand(Package)
+            .Flag("--global", Global)
+            .Flag("--local", Local)
+            .Option("--tool-path", ToolPath)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -18,7 +18,7 @@ public partial record DotNetToolRestore(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -28,4 +28,16 @@ public partial record DotNetToolRestore(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "restore")
+            .Options("--add-source", Sources)
+            .Option("--configfile", ConfigFile)
+            .Option("--tool-manifest", ToolManifest)
+            .Flag("--disable-parallel", DisableParallel)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--no-http-cache", NoCache)
+            .Option("--verbosity", Verbosity)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -16,7 +16,7 @@ public partial record DotNetToolSearch(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -26,4 +26,14 @@ public partial record DotNetToolSearch(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "search")
+            .Operand(Package)
+            .Flag("--detail", Detail)
+            .Flag("--prerelease", Prerelease)
+            .Option("--skip", Skip)
+            .Option("--take", Take)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

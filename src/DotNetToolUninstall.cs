@@ -15,7 +15,7 @@ public partial record DotNetToolUninstall(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -25,4 +25,13 @@ public partial record DotNetToolUninstall(
         : this(args, [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "uninstall")
+            .Operand(Package)
+            .Flag("--global", Global)
+            .Option("--tool-path", ToolPath)
+            .Option("--tool-manifest", ToolManifest)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }

@@ -26,7 +26,7 @@ public partial record DotNetToolUpdate(
     bool? Diagnostics = null,
     string ExecutablePath = "",
     string WorkingDirectory = "",
-    string ShortName = "")
+    string ShortName = "") : ICommandLine
 {
     /// <summary>
     /// Creates the command with the given arguments and no other values.
@@ -36,4 +36,24 @@ public partial record DotNetToolUpdate(
         : this(args, [], [])
     {
     }
+
+    /// <inheritdoc />
+    public CommandLine GetCommandLine() =>
+        CommandArgs.DotNet(Diagnostics, "tool", "update")
+            .Operand(Package)
+            .Options("--add-source", Sources)
+            .Flag("--allow-downgrade", AllowDowngrade)
+            .Option("--configfile", ConfigFile)
+            .Flag("--disable-parallel", DisableParallel)
+            .Option("--framework", Framework)
+            .Flag("--global", Global)
+            .Flag("--ignore-failed-sources", IgnoreFailedSources)
+            .Flag("--local", Local)
+            .Flag("--no-http-cache", NoCache)
+            .Flag("--prerelease", Prerelease)
+            .Option("--tool-manifest", ToolManifest)
+            .Option("--tool-path", ToolPath)
+            .Option("--verbosity", Verbosity)
+            .Option("--version", Version)
+            .ToCommandLine(Args, ExecutablePath, WorkingDirectory, Vars, ShortName);
 }
