@@ -134,7 +134,13 @@ internal static class CommandArgs
     /// Adds the word of each enum value.
     /// </summary>
     internal static List<string> Switches<T>(this List<string> args, IEnumerable<T> values) where T : Enum =>
-        args.Operand((values ?? []).Select(value => value.Word()));
+        args.Operand(values.Words());
+
+    /// <summary>
+    /// The words of the enum values, for options that take them.
+    /// </summary>
+    internal static IEnumerable<string> Words<T>(this IEnumerable<T> values) where T : Enum =>
+        (values ?? []).Select(value => value.Word());
 
     /// <summary>
     /// The command line: the arguments, then the record's own args as they are, with its executable

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 namespace HostApi;
 
@@ -38,7 +37,7 @@ public partial record DotNetNewList(
     public CommandLine GetCommandLine() =>
         CommandArgs.DotNet(Diagnostics, "new", "list")
             .Operand(TemplateName)
-            .Options("--columns", (Columns ?? []).Select(column => column.Word()))
+            .Options("--columns", Columns.Words())
             .Option("--author", Author)
             .Flag("--columns-all", ColumnsAll)
             .Flag("--ignore-constraints", IgnoreConstraints)

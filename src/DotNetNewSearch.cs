@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 namespace HostApi;
 
@@ -36,7 +35,7 @@ public partial record DotNetNewSearch(
     public CommandLine GetCommandLine() =>
         CommandArgs.DotNet(Diagnostics, "new", "search")
             .Operand(TemplateName)
-            .Options("--columns", (Columns ?? []).Select(column => column.Word()))
+            .Options("--columns", Columns.Words())
             .Option("--author", Author)
             .Flag("--columns-all", ColumnsAll)
             .Option("--language", Language)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 namespace HostApi;
 
@@ -35,7 +34,7 @@ public partial record DotNetNuGetAddSource(
     public CommandLine GetCommandLine() =>
         CommandArgs.DotNet(Diagnostics, "nuget", "add", "source")
             .Operand(Source)
-            .Option("--valid-authentication-types", ValidAuthenticationTypes?.Select(type => type.Word()), ",")
+            .Option("--valid-authentication-types", ValidAuthenticationTypes.Words(), ",")
             .Option("--configfile", ConfigFile)
             .Flag("--allow-insecure-connections", AllowInsecureConnections)
             .Option("--name", Name)

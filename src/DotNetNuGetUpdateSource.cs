@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 namespace HostApi;
 
@@ -34,7 +33,7 @@ public partial record DotNetNuGetUpdateSource(
     public CommandLine GetCommandLine() =>
         CommandArgs.DotNet(Diagnostics, "nuget", "update", "source")
             .Operand(Name)
-            .Option("--valid-authentication-types", ValidAuthenticationTypes?.Select(type => type.Word()), ",")
+            .Option("--valid-authentication-types", ValidAuthenticationTypes.Words(), ",")
             .Option("--configfile", ConfigFile)
             .Option("--password", Password)
             .Option("--source", Source)
