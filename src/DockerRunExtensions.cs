@@ -4,7 +4,7 @@
  * first rejects a null receiver and then calls the DockerRun constructor with all 31 values in one
  * fixed positional order, with the new value in its own slot. List settings come in a family: With
  * replaces the list, Clear goes through the params With overload with an empty array, Add joins
- * the current list (null read as empty) with Concat, and Remove filters it with Except. Scalar
+ * the current list (null read as empty) with Concat, and Remove filters it. Scalar
  * settings come as a With and WithDefault pair, where the default form writes a fixed null, false
  * or empty string literal. No method here assigns to the source, so calls chain in any order and
  * the starting run stays usable.
@@ -162,7 +162,7 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Removes every occurrence of each given value. Except compares with the default string
+        /// Removes every occurrence of each given value. Matching uses the default string
         /// equality, which is ordinal and case-sensitive, so "-D" does not remove "-d".
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -180,10 +180,11 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            // Except is a set difference, so values that remain are also reduced to their first
-            // occurrence. Example: Args [a, b, a, c] with RemoveArgs("c") gives [a, b]. Removing a
-            // value that is absent still collapses duplicates.
-            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            // Values that remain keep their order and their repeats. Example: Args [a, b, a, c]
+            // with RemoveArgs("c") gives [a, b, a]. Removing a value that is absent changes
+            // nothing.
+            var removed = new HashSet<string>(Args);
+            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
         /// <summary>
@@ -207,8 +208,8 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence form of RemoveArgs, with the same Except rules. A null sequence makes Except
-        /// throw ArgumentNullException instead of an explicit guard doing so.
+        /// Sequence form of RemoveArgs, with the same matching rules. A null sequence makes the
+        /// HashSet constructor throw ArgumentNullException instead of an explicit guard doing so.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DockerRun RemoveArgs(
@@ -220,9 +221,10 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            // Except reads the whole removal sequence into a set before it yields anything. The
-            // order of removal values and any repeats among them do not change the result.
-            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            // The whole removal sequence is read into a set before filtering. The order of
+            // removal values and any repeats among them do not change the result.
+            var removed = new HashSet<string>(Args);
+            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
 
@@ -459,9 +461,10 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Options));
             }
 
-            // Through Except, the options left behind are also de-duplicated. [--a, --b, --a] with
-            // RemoveOptions("--x") becomes [--a, --b].
-            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Except(Options)), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            // The options left behind keep their order and repeats. [--a, --b, --a] with
+            // RemoveOptions("--x") stays [--a, --b, --a].
+            var removed = new HashSet<string>(Options);
+            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Where(option => !removed.Contains(option))), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
         /// <summary>
@@ -482,7 +485,7 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence form of RemoveOptions. A null sequence fails inside Except with
+        /// Sequence form of RemoveOptions. A null sequence fails inside the HashSet constructor with
         /// ArgumentNullException.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -497,7 +500,8 @@ namespace HostApi
 
             // The current Options, or an empty list if null, is filtered and copied into a new
             // List. The source run's list is only read.
-            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Except(Options)), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            var removed = new HashSet<string>(Options);
+            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Where(option => !removed.Contains(option))), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
 
