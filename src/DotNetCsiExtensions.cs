@@ -99,7 +99,7 @@ namespace HostApi
       }
 
       return new DotNetCsi(
-        new List<string>((it.Args ?? new List<string>()).Except((IEnumerable<string>)Args)),
+        new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))),
         it.Vars,
         it.Props,
         it.Sources,
