@@ -91,8 +91,8 @@ namespace HostApi
                     ? throw new global::System.ArgumentNullException(nameof(Args))
                     : it.WithArgs(
                         new global::System.Collections.Generic.List<string>(
-                            (it.Args ?? new global::System.Collections.Generic.List<string>()).Except(
-                            (global::System.Collections.Generic.IEnumerable<string>)Args)));
+                            (it.Args ?? new global::System.Collections.Generic.List<string>()).Where(
+                            arg => !Args.Contains(arg))));
 
         /// <inheritdoc cref="WithArgs(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{string})"/>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
