@@ -113,11 +113,11 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Removes every occurrence of each given value using LINQ Except. Except compares strings
-        /// with ordinal, case-sensitive equality and returns each surviving value only once, in
-        /// order of first appearance. Trace: ["-a", "-b", "-a", "-c"] with RemoveArgs("-c") gives
-        /// ["-a", "-b"], so the repeated "-a" collapses as well. Values that are not present are
-        /// ignored, and a value listed twice in the call is removed once, like any other.
+        /// Removes every occurrence of each given value, comparing strings with ordinal,
+        /// case-sensitive equality. The remaining values keep their order and their repeats.
+        /// Trace: ["-a", "-b", "-a", "-c"] with RemoveArgs("-c") gives ["-a", "-b", "-a"]. Values
+        /// that are not present are ignored, and a value listed twice in the call is removed once,
+        /// like any other.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetPublish RemoveArgs(this DotNetPublish it, params string[] Args)
@@ -131,9 +131,9 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(Args));
             }
             // As in AddArgs, a null current list counts as empty, so removing from it gives an
-            // empty list, never null. The List constructor forces the lazy Except to run during
+            // empty list, never null. The List constructor forces the lazy Where to run during
             // this call.
-            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence overload of RemoveArgs with the same Except rules: every matching value is
+        /// Sequence overload of RemoveArgs that uses LINQ Except: every matching value is
         /// dropped, and the remaining duplicates collapse to their first occurrence. The given
         /// sequence is enumerated during this call, and a null sequence makes Except throw
         /// ArgumentNullException.
