@@ -59,7 +59,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             if (Args == null)
                 throw new ArgumentNullException(nameof(Args));
-            return new DotNetNuGetListSource(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigFile, it.Format, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetListSource(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigFile, it.Format, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         ///<summary>Adds items to the `Args` property of `Commands.DotNetNuGetListSource`</summary>
         ///<category>Extension method</category>
@@ -77,7 +77,7 @@ namespace HostApi
         {
             if (it == null)
                 throw new ArgumentNullException(nameof(it));
-            return new DotNetNuGetListSource(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigFile, it.Format, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetListSource(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigFile, it.Format, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         ///<summary>Sets the `Vars` property of `Commands.DotNetNuGetListSource`</summary>

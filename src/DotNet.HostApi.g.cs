@@ -39,7 +39,7 @@ namespace HostApi
         {
             if (it == null) throw new System.ArgumentNullException(nameof(it));
             if (Args == null) throw new System.ArgumentNullException(nameof(Args));
-            return new DotNetWorkloadSearch(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.SearchString, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadSearch(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.SearchString, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -53,7 +53,7 @@ namespace HostApi
         public static DotNetWorkloadSearch RemoveArgs(this DotNetWorkloadSearch it, System.Collections.Generic.IEnumerable<string> Args)
         {
             if (it == null) throw new System.ArgumentNullException(nameof(it));
-            return new DotNetWorkloadSearch(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.SearchString, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadSearch(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.SearchString, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -45,7 +45,7 @@ namespace HostApi
 		{
 			if (it == null) { throw new System.ArgumentNullException(nameof(it)); }
 			if (Args == null) { throw new System.ArgumentNullException(nameof(Args)); }
-			return new DotNetAddPackage(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.Project, it.Package, it.Framework, it.NoRestore, it.PackageDirectory, it.Prerelease, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+			return new DotNetAddPackage(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.Project, it.Package, it.Framework, it.NoRestore, it.PackageDirectory, it.Prerelease, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -59,7 +59,7 @@ namespace HostApi
 		public static DotNetAddPackage RemoveArgs(this DotNetAddPackage it, IEnumerable<string> Args)
 		{
 			if (it == null) { throw new System.ArgumentNullException(nameof(it)); }
-			return new DotNetAddPackage(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.Project, it.Package, it.Framework, it.NoRestore, it.PackageDirectory, it.Prerelease, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+			return new DotNetAddPackage(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.Project, it.Package, it.Framework, it.NoRestore, it.PackageDirectory, it.Prerelease, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -44,7 +44,7 @@ namespace HostApi {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]        public static DotNetAddReference RemoveArgs(this DotNetAddReference it, params string[] Args) {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetAddReference(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.References, it.Project, it.Framework, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetAddReference(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.References, it.Project, it.Framework, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         /// <summary> Add additional arguments. </summary>
@@ -58,7 +58,7 @@ namespace HostApi {
         /// <returns> The DotNetAddReference that was created. </returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]        public static DotNetAddReference RemoveArgs(this DotNetAddReference it, IEnumerable<string> Args) {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new DotNetAddReference(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.References, it.Project, it.Framework, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetAddReference(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.References, it.Project, it.Framework, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         /// <summary> Set new variables. </summary>

@@ -89,14 +89,13 @@ namespace HostApi
         public static DotNetBuild RemoveArgs(this DotNetBuild it, params string[] Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            // Null is refused here, but an empty array is accepted and still passes through
-            // Except, which collapses repeated arguments as described below.
+            // Null is refused here, but an empty array is accepted and removes nothing.
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            // Except is a set difference using ordinal string equality. It drops every element
-            // equal to one of Args and also reduces repeats among the remaining elements to their
-            // first occurrence. For example, ["a", "b", "a", "c"] minus ("c") gives ["a", "b"].
+            // Without compares with ordinal string equality. It drops every element equal to one
+            // of Args and keeps the remaining elements in order, with their repeats. For example,
+            // ["a", "b", "a", "c"] minus ("c") gives ["a", "b", "a"].
             // Matching is case-sensitive, so removing "A" leaves "a" in place.
-            return new DotNetBuild(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetBuild(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>
@@ -120,13 +119,13 @@ namespace HostApi
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetBuild RemoveArgs(this DotNetBuild it, IEnumerable<string> Args)
         {
-            // Nothing checks Args for null in this overload; Except throws ArgumentNullException
+            // Nothing checks Args for null in this overload; Without throws ArgumentNullException
             // for a null sequence.
             if (it == null) throw new ArgumentNullException(nameof(it));
-            // Except reads all of Args into its set before yielding the first kept element, so a
-            // lazy sequence is enumerated once. The result keeps first-seen order and loses
-            // repeated arguments, exactly as in the array overload.
-            return new DotNetBuild(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            // Without reads all of Args into its set before yielding the first kept element, so a
+            // lazy sequence is enumerated once. The result keeps the order and the repeats of the
+            // remaining arguments, exactly as in the array overload.
+            return new DotNetBuild(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace HostApi
                        : Args is null
                        ? throw new ArgumentNullException(nameof(Args))
                        : new DotNetBuildServerShutdown(
-                           (it.Args ?? new List<string> { }).Except(Args).ToList(),
+                           (it.Args ?? new List<string> { }).Without(Args).ToList(),
                            it.Vars, it.Servers, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory,
                            it.ShortName);
 
@@ -66,7 +66,7 @@ namespace HostApi
                    it is null
                        ? throw new ArgumentNullException(nameof(it))
                        : new DotNetBuildServerShutdown(
-                           (it.Args ?? new List<string> { }).Except(Args).ToList(),
+                           (it.Args ?? new List<string> { }).Without(Args).ToList(),
                            it.Vars, it.Servers, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory,
                            it.ShortName);
 

@@ -45,7 +45,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Except(Args)));
+            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Without(Args)));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -59,7 +59,7 @@ namespace HostApi
         public static DotNetClean RemoveArgs(this DotNetClean it, IEnumerable<string> Args)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Except(Args)));
+            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Without(Args)));
         }
         #endregion Args
 

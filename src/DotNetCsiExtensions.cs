@@ -141,7 +141,7 @@ namespace HostApi
       }
 
       return new DotNetCsi(
-        new List<string>((it.Args ?? new List<string>()).Except(Args)),
+        new List<string>((it.Args ?? new List<string>()).Without(Args)),
         it.Vars,
         it.Props,
         it.Sources,

@@ -71,7 +71,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            return new DotNetCustom(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Build, it.Tests, it.Verbosity, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetCustom(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Build, it.Tests, it.Verbosity, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -93,7 +93,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            return new DotNetCustom(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Build, it.Tests, it.Verbosity, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetCustom(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Build, it.Tests, it.Verbosity, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

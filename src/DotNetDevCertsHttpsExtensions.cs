@@ -153,7 +153,7 @@ namespace HostApi
     
             return new DotNetDevCertsHttps(
                 new List<string>((it.Args ?? new List<string>())
-                .Except(Args)),
+                .Without(Args)),
                 it.Vars,
                 it.Check,
                 it.Clean,
@@ -219,7 +219,7 @@ namespace HostApi
     
             return new DotNetDevCertsHttps(
                 new List<string>((it.Args ?? new List<string>())
-                .Except(Args)),
+                .Without(Args)),
                 it.Vars,
                 it.Check,
                 it.Clean,

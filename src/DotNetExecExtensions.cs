@@ -43,7 +43,7 @@ namespace HostApi
         {
             if (it == null) { throw new ArgumentNullException("it"); }
             if (Args == null) { throw new ArgumentNullException("Args"); }
-            return new DotNetExec((new List<string>((it.Args ?? new List<string>()).Except(Args))), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.DepsFile, it.AdditionalDeps, it.FxVersion, it.RollForward, it.RuntimeConfig, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetExec((new List<string>((it.Args ?? new List<string>()).Without(Args))), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.DepsFile, it.AdditionalDeps, it.FxVersion, it.RollForward, it.RuntimeConfig, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -57,7 +57,7 @@ namespace HostApi
         public static DotNetExec RemoveArgs(this DotNetExec it, IEnumerable<string> Args)
         {
             if (it == null) { throw new ArgumentNullException("it"); }
-            return new DotNetExec((new List<string>((it.Args ?? new List<string>()).Except(Args))), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.DepsFile, it.AdditionalDeps, it.FxVersion, it.RollForward, it.RuntimeConfig, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetExec((new List<string>((it.Args ?? new List<string>()).Without(Args))), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.DepsFile, it.AdditionalDeps, it.FxVersion, it.RollForward, it.RuntimeConfig, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -72,7 +72,7 @@ namespace HostApi {
             if (it == null) { throw new ArgumentNullException(nameof(it)); }
             if (Args == null) { throw new ArgumentNullException(nameof(Args)); }
 
-            return new DotNet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.AdditionalDeps, it.FxVersion, it.RollForward, it.Diagnostics, it.Info, it.Version, it.ListRuntimes, it.ListSdks, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.AdditionalDeps, it.FxVersion, it.RollForward, it.Diagnostics, it.Info, it.Version, it.ListRuntimes, it.ListSdks, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace HostApi {
         {
             if (it == null) { throw new ArgumentNullException(nameof(it)); }
 
-            return new DotNet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.AdditionalDeps, it.FxVersion, it.RollForward, it.Diagnostics, it.Info, it.Version, it.ListRuntimes, it.ListSdks, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.AdditionalProbingPaths, it.PathToApplication, it.AdditionalDeps, it.FxVersion, it.RollForward, it.Diagnostics, it.Info, it.Version, it.ListRuntimes, it.ListSdks, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Except((IEnumerable<string>)new List<string>(Args))), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Without((IEnumerable<string>)new List<string>(Args))), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -54,7 +54,7 @@ namespace HostApi
         public static DotNetFormatAnalyzers RemoveArgs(this DotNetFormatAnalyzers it, IEnumerable<string> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Except(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -57,7 +57,7 @@ public static class DotNetFormatExtensions
     {
         if (it is null) throw new ArgumentNullException(nameof(it));
         if (Args is null) throw new ArgumentNullException(nameof(Args));
-        return new DotNetFormat(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+        return new DotNetFormat(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public static class DotNetFormatExtensions
     public static DotNetFormat RemoveArgs(this DotNetFormat it, IEnumerable<string> Args)
     {
         if (it is null) throw new ArgumentNullException(nameof(it));
-        return new DotNetFormat(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+        return new DotNetFormat(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     /// <summary>

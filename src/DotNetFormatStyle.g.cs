@@ -84,7 +84,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(Args));
             }
             
-            return new DotNetFormatStyle(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Folder, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatStyle(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Folder, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         /// <summary>
@@ -112,7 +112,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(it));
             }
             
-            return new DotNetFormatStyle(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Folder, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatStyle(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Folder, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         /// <summary>

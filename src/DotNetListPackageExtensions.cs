@@ -47,7 +47,7 @@ namespace HostApi
         {
             if (it == null) throw new System.ArgumentNullException("it");
             if (Args == null) throw new System.ArgumentNullException("Args");
-            return new DotNetListPackage(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Frameworks, it.Sources, it.Project, it.Config, it.Deprecated, it.HighestMinor, it.HighestPatch, it.IncludePrerelease, it.IncludeTransitive, it.Outdated, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetListPackage(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Frameworks, it.Sources, it.Project, it.Config, it.Deprecated, it.HighestMinor, it.HighestPatch, it.IncludePrerelease, it.IncludeTransitive, it.Outdated, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -61,7 +61,7 @@ namespace HostApi
         public static DotNetListPackage RemoveArgs(this DotNetListPackage it, IEnumerable<string> Args)
         {
             if (it == null) throw new System.ArgumentNullException("it");
-            return new DotNetListPackage(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Frameworks, it.Sources, it.Project, it.Config, it.Deprecated, it.HighestMinor, it.HighestPatch, it.IncludePrerelease, it.IncludeTransitive, it.Outdated, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetListPackage(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Frameworks, it.Sources, it.Project, it.Config, it.Deprecated, it.HighestMinor, it.HighestPatch, it.IncludePrerelease, it.IncludeTransitive, it.Outdated, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -70,7 +70,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(Args));
             }
 
-            return new DotNetListReference(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Project, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetListReference(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Project, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -94,7 +94,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(it));
             }
 
-            return new DotNetListReference(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Project, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetListReference(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Project, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

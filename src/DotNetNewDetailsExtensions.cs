@@ -53,7 +53,7 @@ namespace HostApi {
             if (Args == null) {
                 throw new ArgumentNullException("Args") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Except(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -69,7 +69,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Except(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

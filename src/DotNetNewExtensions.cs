@@ -77,7 +77,7 @@ namespace HostApi
         public static DotNetNew RemoveArgs(this DotNetNew it, IEnumerable<String> Args) =>
             it is null
                 ? throw new ArgumentNullException(nameof(it))
-                : new DotNetNew(new List<String>((it.Args ?? new List<String>()).Except(Args)), it.Vars, it.TemplateName, it.DryRun, it.Force, it.Language, it.Name, it.Framework, it.NoUpdateCheck, it.Output, it.NoRestore, it.Project, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNew(new List<String>((it.Args ?? new List<String>()).Without(Args)), it.Vars, it.TemplateName, it.DryRun, it.Force, it.Language, it.Name, it.Framework, it.NoUpdateCheck, it.Output, it.NoRestore, it.Project, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         /// <summary>
         /// Sets template content parameters.

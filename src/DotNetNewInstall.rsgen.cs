@@ -44,7 +44,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
             var current = it.Args ?? new List<String>();
-            return new DotNetNewInstall(new List<String>(current.Except(Args)), it.Vars, it.Sources, it.Package, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewInstall(new List<String>(current.Without(Args)), it.Vars, it.Sources, it.Package, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -60,7 +60,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             var current = it.Args ?? new List<String>();
-            return new DotNetNewInstall(new List<String>(current.Except(Args)), it.Vars, it.Sources, it.Package, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewInstall(new List<String>(current.Without(Args)), it.Vars, it.Sources, it.Package, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -64,7 +64,7 @@ namespace HostApi
                 ? throw new ArgumentNullException(nameof(it))
                 : Args == null
                     ? throw new ArgumentNullException(nameof(Args))
-                    : new DotNetNewUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                    : new DotNetNewUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         /// <summary>
         /// Adds an enumerable of Args
@@ -83,7 +83,7 @@ namespace HostApi
         public static DotNetNewUninstall RemoveArgs(this DotNetNewUninstall it, IEnumerable<string> Args) =>
             it == null
                 ? throw new ArgumentNullException(nameof(it))
-                : new DotNetNewUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNewUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace HostApi
             }
 
             return new DotNetNewUpdate(
-                new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 it.Vars,
                 it.Sources,
                 it.CheckOnly,
@@ -215,7 +215,7 @@ namespace HostApi
             }
 
             return new DotNetNewUpdate(
-                new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 it.Vars,
                 it.Sources,
                 it.CheckOnly,

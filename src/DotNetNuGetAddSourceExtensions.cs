@@ -114,7 +114,7 @@ namespace HostApi
       }
 
       return new DotNetNuGetAddSource(
-        new List<String>((it.Args ?? new List<String>()).Except(Args)),
+        new List<String>((it.Args ?? new List<String>()).Without(Args)),
         it.Vars,
         it.ValidAuthenticationTypes,
         it.Source,
@@ -164,7 +164,7 @@ namespace HostApi
       }
 
       return new DotNetNuGetAddSource(
-        new List<String>((it.Args ?? new List<String>()).Except(Args)),
+        new List<String>((it.Args ?? new List<String>()).Without(Args)),
         it.Vars,
         it.ValidAuthenticationTypes,
         it.Source,

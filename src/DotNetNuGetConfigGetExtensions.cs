@@ -19,13 +19,13 @@ namespace HostApi {
 			it != default ? Args != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(Args)) : throw new ArgumentNullException(nameof(it));
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static DotNetNuGetConfigGet RemoveArgs(this DotNetNuGetConfigGet it, params string[] Args) =>
-			it != default ? Args != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(Args)) : throw new ArgumentNullException(nameof(it));
+			it != default ? Args != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(Args)) : throw new ArgumentNullException(nameof(it));
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static DotNetNuGetConfigGet AddArgs(this DotNetNuGetConfigGet it, IEnumerable<string> Args) => 
 			it != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(it));
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static DotNetNuGetConfigGet RemoveArgs(this DotNetNuGetConfigGet it, IEnumerable<string> Args) =>
-			it != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(it));
+			it != default ? new DotNetNuGetConfigGet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(it));
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static DotNetNuGetConfigGet WithVars(this DotNetNuGetConfigGet it, IEnumerable<(string Name, string Value)> Vars) => 
 			it != default ? new DotNetNuGetConfigGet(it.Args, Vars, it.ConfigKey, it.ShowPath, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName) : throw new ArgumentNullException(nameof(it));

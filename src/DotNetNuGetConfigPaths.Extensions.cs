@@ -43,7 +43,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Args == null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetNuGetConfigPaths(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetNuGetConfigPaths(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -57,7 +57,7 @@ namespace HostApi
     public static DotNetNuGetConfigPaths RemoveArgs(this DotNetNuGetConfigPaths it, IEnumerable<string> Args)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetNuGetConfigPaths(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetNuGetConfigPaths(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

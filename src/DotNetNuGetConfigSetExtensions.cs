@@ -58,7 +58,7 @@ namespace HostApi
   if (it == null) throw new ArgumentNullException(nameof(it));
   if (Args == null) throw new ArgumentNullException(nameof(Args));
   
-  return new DotNetNuGetConfigSet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ConfigValue, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+  return new DotNetNuGetConfigSet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ConfigValue, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetConfigSet AddArgs(
@@ -76,7 +76,7 @@ namespace HostApi
         {
   if (it == null) throw new ArgumentNullException(nameof(it));
   
-  return new DotNetNuGetConfigSet(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ConfigValue, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+  return new DotNetNuGetConfigSet(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ConfigValue, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 }
         // ReSharper disable once MethodOverloadWithOptionalParameter
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

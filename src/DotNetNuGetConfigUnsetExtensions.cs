@@ -35,7 +35,7 @@ namespace HostApi
                 ? throw new global::System.ArgumentNullException(nameof(it))
             : Args is null
                 ? throw new global::System.ArgumentNullException(nameof(Args))
-                : new DotNetNuGetConfigUnset(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNuGetConfigUnset(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetConfigUnset AddArgs(this DotNetNuGetConfigUnset it, IEnumerable<string> Args) =>
             it is null
@@ -45,7 +45,7 @@ namespace HostApi
         public static DotNetNuGetConfigUnset RemoveArgs(this DotNetNuGetConfigUnset it, IEnumerable<string> Args) =>
             it is null
                 ? throw new global::System.ArgumentNullException(nameof(it))
-                : new DotNetNuGetConfigUnset(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ConfigKey, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNuGetConfigUnset(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ConfigKey, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetConfigUnset WithVars(this DotNetNuGetConfigUnset it, IEnumerable<(string Name, string? Value)> Vars) =>
             it is null

@@ -115,7 +115,7 @@ namespace HostApi
                 ? throw new global::System.ArgumentNullException(nameof(it))
                 : it.WithArgs(
                     new global::System.Collections.Generic.List<string>(
-                        (it.Args ?? new global::System.Collections.Generic.List<string>()).Except(
+                        (it.Args ?? new global::System.Collections.Generic.List<string>()).Without(
                         Args)));
 
         /// <inheritdoc cref="DotNetNuGetDelete(global::System.Collections.Generic.IEnumerable{string}, global::System.Collections.Generic.IEnumerable{(string Key, string Value)}, string, string, global::System.Nullable{bool}, string, global::System.Nullable{bool}, string, global::System.Nullable{bool}, string, string, string)"/>

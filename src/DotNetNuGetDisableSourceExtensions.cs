@@ -78,7 +78,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Except(Args)),
+                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Without(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
@@ -115,7 +115,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Except(Args)),
+                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Without(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,

@@ -70,7 +70,7 @@ namespace HostApi
         throw new System.ArgumentNullException("Args");
       }
 
-      return new DotNetNuGetLocalsClear(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetNuGetLocalsClear(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -92,7 +92,7 @@ namespace HostApi
         throw new System.ArgumentNullException("it");
       }
 
-      return new DotNetNuGetLocalsClear(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetNuGetLocalsClear(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -64,7 +64,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(Args));
             }
-            return new DotNetNuGetLocalsList(new List<System.String>((it.Args ?? new List<System.String>()).Except(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetLocalsList(new List<System.String>((it.Args ?? new List<System.String>()).Without(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetLocalsList AddArgs(this DotNetNuGetLocalsList it, IEnumerable<System.String> Args)
@@ -82,7 +82,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(it));
             }
-            return new DotNetNuGetLocalsList(new List<System.String>((it.Args ?? new List<System.String>()).Except(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetLocalsList(new List<System.String>((it.Args ?? new List<System.String>()).Without(Args)), it.Vars, it.CacheLocation, it.ForceEnglishOutput, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetLocalsList WithVars(this DotNetNuGetLocalsList it, IEnumerable<(System.String Name, System.String Value)> Vars)

@@ -88,7 +88,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(Args));
             }
 
-            return new DotNetNuGetPush(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, Package: it.Package, DisableBuffering: it.DisableBuffering, ForceEnglishOutput: it.ForceEnglishOutput, ApiKey: it.ApiKey, NoSymbols: it.NoSymbols, NoServiceEndpoint: it.NoServiceEndpoint, Source: it.Source, SkipDuplicate: it.SkipDuplicate, SymbolApiKey: it.SymbolApiKey, SymbolSource: it.SymbolSource, Timeout: it.Timeout, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            return new DotNetNuGetPush(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, Package: it.Package, DisableBuffering: it.DisableBuffering, ForceEnglishOutput: it.ForceEnglishOutput, ApiKey: it.ApiKey, NoSymbols: it.NoSymbols, NoServiceEndpoint: it.NoServiceEndpoint, Source: it.Source, SkipDuplicate: it.SkipDuplicate, SymbolApiKey: it.SymbolApiKey, SymbolSource: it.SymbolSource, Timeout: it.Timeout, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(it));
             }
 
-            return new DotNetNuGetPush(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, Package: it.Package, DisableBuffering: it.DisableBuffering, ForceEnglishOutput: it.ForceEnglishOutput, ApiKey: it.ApiKey, NoSymbols: it.NoSymbols, NoServiceEndpoint: it.NoServiceEndpoint, Source: it.Source, SkipDuplicate: it.SkipDuplicate, SymbolApiKey: it.SymbolApiKey, SymbolSource: it.SymbolSource, Timeout: it.Timeout, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            return new DotNetNuGetPush(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, Package: it.Package, DisableBuffering: it.DisableBuffering, ForceEnglishOutput: it.ForceEnglishOutput, ApiKey: it.ApiKey, NoSymbols: it.NoSymbols, NoServiceEndpoint: it.NoServiceEndpoint, Source: it.Source, SkipDuplicate: it.SkipDuplicate, SymbolApiKey: it.SymbolApiKey, SymbolSource: it.SymbolSource, Timeout: it.Timeout, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace HostApi
         public static DotNetNuGetRemoveSource RemoveArgs(this DotNetNuGetRemoveSource it, params string[] Args) =>
             it == null ? throw new ArgumentNullException(nameof(it)) :
             Args == null ? throw new ArgumentNullException(nameof(Args)) :
-            new DotNetNuGetRemoveSource(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            new DotNetNuGetRemoveSource(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         /// <summary>Return a copy of the instance with new values appended.</summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -54,7 +54,7 @@ namespace HostApi
         public static DotNetNuGetRemoveSource RemoveArgs(this DotNetNuGetRemoveSource it, IEnumerable<string> Args) =>
             it == null ? throw new ArgumentNullException(nameof(it)) :
             new DotNetNuGetRemoveSource(
-                new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         #endregion

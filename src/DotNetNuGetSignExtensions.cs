@@ -40,7 +40,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetNuGetSign(((it.Args ?? new List<string>()) as IEnumerable<string>).Except(Args).ToList(), it.Vars, it.Packages, it.CertificatePath, it.CertificateStoreName, it.CertificateStoreLocation, it.CertificateSubjectName, it.CertificateFingerprint, it.CertificatePassword, it.HashAlgorithm, it.Output, it.Overwrite, it.TimestampHashAlgorithm, it.TimestampingServer, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetSign(((it.Args ?? new List<string>()) as IEnumerable<string>).Without(Args).ToList(), it.Vars, it.Packages, it.CertificatePath, it.CertificateStoreName, it.CertificateStoreLocation, it.CertificateSubjectName, it.CertificateFingerprint, it.CertificatePassword, it.HashAlgorithm, it.Output, it.Overwrite, it.TimestampHashAlgorithm, it.TimestampingServer, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -54,7 +54,7 @@ namespace HostApi
         public static DotNetNuGetSign RemoveArgs(this DotNetNuGetSign it, IEnumerable<string> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new DotNetNuGetSign(((it.Args ?? new List<string>()) as IEnumerable<string>).Except(Args).ToList(), it.Vars, it.Packages, it.CertificatePath, it.CertificateStoreName, it.CertificateStoreLocation, it.CertificateSubjectName, it.CertificateFingerprint, it.CertificatePassword, it.HashAlgorithm, it.Output, it.Overwrite, it.TimestampHashAlgorithm, it.TimestampingServer, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetSign(((it.Args ?? new List<string>()) as IEnumerable<string>).Without(Args).ToList(), it.Vars, it.Packages, it.CertificatePath, it.CertificateStoreName, it.CertificateStoreLocation, it.CertificateSubjectName, it.CertificateFingerprint, it.CertificatePassword, it.HashAlgorithm, it.Output, it.Overwrite, it.TimestampHashAlgorithm, it.TimestampingServer, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

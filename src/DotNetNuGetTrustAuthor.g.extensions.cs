@@ -42,7 +42,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetNuGetTrustAuthor(new List<global::System.String>((it.Args ?? new List<global::System.String>()).Except(Args)), it.Vars, it.Name, it.Package, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetTrustAuthor(new List<global::System.String>((it.Args ?? new List<global::System.String>()).Without(Args)), it.Vars, it.Name, it.Package, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -56,7 +56,7 @@ namespace HostApi
         public static DotNetNuGetTrustAuthor RemoveArgs(this DotNetNuGetTrustAuthor it, IEnumerable<global::System.String> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new DotNetNuGetTrustAuthor(new List<global::System.String>((it.Args ?? new List<global::System.String>()).Except(Args)), it.Vars, it.Name, it.Package, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetTrustAuthor(new List<global::System.String>((it.Args ?? new List<global::System.String>()).Without(Args)), it.Vars, it.Name, it.Package, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         #endregion
 

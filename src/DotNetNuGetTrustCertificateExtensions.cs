@@ -41,7 +41,7 @@ namespace HostApi
                 ? throw new ArgumentNullException(nameof(it))
                 : Args == null
                     ? throw new ArgumentNullException(nameof(Args))
-                    : new DotNetNuGetTrustCertificate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Name, it.Fingerprint, it.Algorithm, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                    : new DotNetNuGetTrustCertificate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Name, it.Fingerprint, it.Algorithm, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetTrustCertificate AddArgs(this DotNetNuGetTrustCertificate it, IEnumerable<string> Args) =>
@@ -53,7 +53,7 @@ namespace HostApi
         public static DotNetNuGetTrustCertificate RemoveArgs(this DotNetNuGetTrustCertificate it, IEnumerable<string> Args) =>
             it == null
                 ? throw new ArgumentNullException(nameof(it))
-                : new DotNetNuGetTrustCertificate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Name, it.Fingerprint, it.Algorithm, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNuGetTrustCertificate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Name, it.Fingerprint, it.Algorithm, it.AllowUntrustedRoot, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetTrustCertificate WithVars(this DotNetNuGetTrustCertificate it, IEnumerable<(string, string)> Vars) =>

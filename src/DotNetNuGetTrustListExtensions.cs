@@ -35,7 +35,7 @@ namespace HostApi {
     public static DotNetNuGetTrustList RemoveArgs(this DotNetNuGetTrustList it, params string[] Args) {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Args is null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetNuGetTrustList(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, ConfigFile: it.ConfigFile, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+      return new DotNetNuGetTrustList(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, ConfigFile: it.ConfigFile, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
     }
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -47,7 +47,7 @@ namespace HostApi {
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public static DotNetNuGetTrustList RemoveArgs(this DotNetNuGetTrustList it, IEnumerable<string> Args) {
       if (it is null) throw new ArgumentNullException(nameof(it));
-      return new DotNetNuGetTrustList(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, ConfigFile: it.ConfigFile, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+      return new DotNetNuGetTrustList(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, ConfigFile: it.ConfigFile, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

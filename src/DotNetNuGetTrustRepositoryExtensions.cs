@@ -86,7 +86,7 @@ namespace HostApi
             return
                 it.WithArgs(
                     (IEnumerable<string>)
-                    new List<string>((it.Args ?? new List<string>()).Except(Args))
+                    new List<string>((it.Args ?? new List<string>()).Without(Args))
                 );
         }
 
@@ -118,7 +118,7 @@ namespace HostApi
             return
                 it.WithArgs(
                     (IEnumerable<string>)
-                    new List<string>((it.Args ?? new List<string>()).Except(Args))
+                    new List<string>((it.Args ?? new List<string>()).Without(Args))
                 );
         }
 

@@ -49,7 +49,7 @@ namespace HostApi
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetNuGetTrustSource RemoveArgs(this DotNetNuGetTrustSource it, IEnumerable<string> Args)
             => it != null
-                ? new DotNetNuGetTrustSource(new List<string>((it.Args != null ? it.Args : new List<string>()).Except(Args)), it.Vars, it.Owners, it.Name, it.ConfigFile, it.SourceUrl, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName)
+                ? new DotNetNuGetTrustSource(new List<string>((it.Args != null ? it.Args : new List<string>()).Without(Args)), it.Vars, it.Owners, it.Name, it.ConfigFile, it.SourceUrl, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName)
                 : throw new ArgumentNullException(nameof(it));
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -58,7 +58,7 @@ namespace HostApi
         public static DotNetNuGetUpdateSource RemoveArgs(this DotNetNuGetUpdateSource it, IEnumerable<string> Args) =>
             it is null
             ? throw new ArgumentNullException("it")
-            : new DotNetNuGetUpdateSource(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.ValidAuthenticationTypes, it.Name, it.ConfigFile, it.Password, it.Source, it.StorePasswordInClearText, it.Username, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetNuGetUpdateSource(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ValidAuthenticationTypes, it.Name, it.ConfigFile, it.Password, it.Source, it.StorePasswordInClearText, it.Username, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -86,7 +86,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
             return new DotNetNuGetVerify(
-                new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 it.Vars,
                 it.Packages,
                 it.Fingerprints,
@@ -126,7 +126,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             return new DotNetNuGetVerify(
-                new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 it.Vars,
                 it.Packages,
                 it.Fingerprints,

@@ -71,7 +71,7 @@ namespace HostApi
                 throw new ArgumentNullException("Args");
             }
 
-            return new DotNetNuGetWhy(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Frameworks, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetWhy(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Frameworks, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -93,7 +93,7 @@ namespace HostApi
                 throw new ArgumentNullException("it");
             }
 
-            return new DotNetNuGetWhy(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Frameworks, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetWhy(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Frameworks, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -108,10 +108,9 @@ namespace HostApi
                 );
         }
         /// <summary>
-        /// Except is a set operation. It drops every occurrence of each given item and also
-        /// collapses duplicates among the items left, keeping the order in which each is first
-        /// seen. For example, current [a, b, a, c] with RemoveArgs("c") gives [a, b], not [a, b,
-        /// a]. Strings are compared with default equality, so case matters.
+        /// Drops every occurrence of each given item and keeps the items left in their order, with
+        /// their repeats. For example, current [a, b, a, c] with RemoveArgs("c") gives [a, b, a].
+        /// Strings are compared with default equality, so case matters.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetPackageSearch RemoveArgs(
@@ -123,7 +122,7 @@ namespace HostApi
             // Removing from a null current list yields an empty list, not null.
             return it.WithArgs(
                 new List<string>(
-                    (it.Args ?? new List<string>()).Except(Args)
+                    (it.Args ?? new List<string>()).Without(Args)
                     )
                 );
         }
@@ -147,8 +146,8 @@ namespace HostApi
                 );
         }
         /// <summary>
-        /// Sequence form of RemoveArgs with the same set behaviour. Duplicates are collapsed even
-        /// when nothing is removed, so RemoveArgs(empty) on [a, a] gives [a].
+        /// Sequence form of RemoveArgs with the same behaviour. Nothing changes when nothing is
+        /// removed, so RemoveArgs(empty) on [a, a] gives [a, a].
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetPackageSearch RemoveArgs(
@@ -159,7 +158,7 @@ namespace HostApi
             return it.WithArgs(
                 new List<string>(
                     (it.Args ?? new List<string>())
-                    .Except(Args)
+                    .Without(Args)
                     )
                 );
         }

@@ -4,10 +4,10 @@
  * full set to the DotNetPublish constructor in one fixed positional order. Each of the five list
  * settings has With (replace), Clear, Add and Remove methods, mostly with both a params-array
  * overload and an IEnumerable overload. Clear calls the params With overload with an empty array,
- * while Add and Remove rebuild the list through LINQ Concat or Except. Each scalar setting has a
- * With method and a WithDefault method: string settings reset to "" and nullable settings reset to
- * null. Calls chain because each one returns a fresh instance, and no state is shared between
- * calls apart from the instance handed along.
+ * while Add and Remove rebuild the list through LINQ Concat or Except (Args through Without, which
+ * keeps repeats). Each scalar setting has a With method and a WithDefault method: string settings
+ * reset to "" and nullable settings reset to null. Calls chain because each one returns a fresh
+ * instance, and no state is shared between calls apart from the instance handed along.
  */
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -153,9 +153,9 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence overload of RemoveArgs that uses LINQ Except: every matching value is
-        /// dropped, and the remaining duplicates collapse to their first occurrence. The given
-        /// sequence is enumerated during this call, and a null sequence makes Except throw
+        /// Sequence overload of RemoveArgs with the same rules: every matching value is dropped,
+        /// and the remaining values keep their order and repeats. The given sequence is
+        /// enumerated during this call, and a null sequence makes Without throw
         /// ArgumentNullException.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -165,7 +165,7 @@ namespace HostApi
             {
                 throw new System.ArgumentNullException(nameof(it));
             }
-            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         #endregion

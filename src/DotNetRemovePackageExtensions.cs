@@ -54,7 +54,7 @@ namespace HostApi {
             throw new ArgumentNullException("Args");
          }
 
-         return new DotNetRemovePackage(new List<string>((it.Args ?? new List<string>() { }).Except(Args)), it.Vars, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+         return new DotNetRemovePackage(new List<string>((it.Args ?? new List<string>() { }).Without(Args)), it.Vars, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
       }
 
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -72,7 +72,7 @@ namespace HostApi {
             throw new ArgumentNullException("it");
          }
 
-         return new DotNetRemovePackage(new List<string>((it.Args ?? new List<string>() { }).Except(Args)), it.Vars, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+         return new DotNetRemovePackage(new List<string>((it.Args ?? new List<string>() { }).Without(Args)), it.Vars, it.Project, it.Package, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
       }
 
       [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -97,7 +97,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Except(Args)));
+            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Without(Args)));
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Except(Args)));
+            return it.WithArgs(new List<string>((it.Args ?? new List<string>()).Without(Args)));
         }
 
         /// <summary>

@@ -3,7 +3,8 @@
  * null receiver, then calls the DotNetRestore constructor with all 26 arguments taken from the
  * receiver except the one being changed, so this code never assigns to the receiver. The list
  * values (Args, Vars, Props, Sources) get With, Clear, Add and Remove helpers. Add appends with
- * LINQ Concat and Remove filters with LINQ Except, and both treat a null current list as empty.
+ * LINQ Concat and Remove filters with LINQ Except (Args with Without, which keeps repeats), and
+ * both treat a null current list as empty.
  * Scalar values get a With setter and a WithDefault reset, which passes an empty string for
  * strings and null for nullable values. No helper depends on another except the Clear methods,
  * which delegate to the params With overloads, so calls chain in any order and each link sees only
@@ -78,12 +79,11 @@ namespace HostApi
             ? throw new ArgumentNullException(nameof(Args))
             : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         /// <summary>
-        /// Filters the current list with LINQ Except. This drops every item equal to any given
-        /// value and keeps only the first of any repeated survivor, because Except yields distinct
-        /// elements in first-seen order. Example: current ["a", "b", "a", "c"] with RemoveArgs("c")
-        /// gives ["a", "b"], not ["a", "b", "a"]. Strings compare with the default comparer, so
-        /// matching is ordinal and case-sensitive. RemoveArgs() with no values still removes
-        /// duplicates.
+        /// Filters the current list with Without. This drops every item equal to any given value
+        /// and keeps the other items in order, with their repeats. Example: current ["a", "b", "a",
+        /// "c"] with RemoveArgs("c") gives ["a", "b", "a"]. Strings compare with the default
+        /// comparer, so matching is ordinal and case-sensitive. RemoveArgs() with no values
+        /// changes nothing.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetRestore RemoveArgs(this DotNetRestore it, params string[] Args) =>
@@ -91,7 +91,7 @@ namespace HostApi
             ? throw new ArgumentNullException(nameof(it))
             : Args is null
             ? throw new ArgumentNullException(nameof(Args))
-            : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         /// <summary>
         /// Same append as the params overload, but Args is not checked here, so a null sequence is
         /// rejected inside Concat with an ArgumentNullException that names LINQ's parameter, not
@@ -104,16 +104,16 @@ namespace HostApi
             ? throw new ArgumentNullException(nameof(it))
             : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         /// <summary>
-        /// Set-difference removal like the params overload. Except reads the whole given sequence
-        /// into a set before yielding, and building the new List forces that to happen here. A null
-        /// Args reaches Except, which throws ArgumentNullException. An empty sequence removes
-        /// nothing but still collapses duplicates, so ["a", "a"] becomes ["a"].
+        /// Same removal as the params overload. Without reads the whole given sequence into a set
+        /// before yielding, and building the new List forces that to happen here. A null Args
+        /// reaches Without, which throws ArgumentNullException. An empty sequence removes nothing,
+        /// so ["a", "a"] stays ["a", "a"].
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetRestore RemoveArgs(this DotNetRestore it, IEnumerable<string> Args) =>
             it is null
             ? throw new ArgumentNullException(nameof(it))
-            : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetRestore(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.Arch, it.ConfigFile, it.DisableBuildServers, it.DisableParallel, it.Force, it.ForceEvaluate, it.IgnoreFailedSources, it.LockFilePath, it.LockedMode, it.NoCache, it.NoDependencies, it.Packages, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.UseLockFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     
         /// <summary>
         /// Replaces the Vars pairs with the given sequence as passed. This method neither checks it

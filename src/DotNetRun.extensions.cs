@@ -49,7 +49,7 @@ namespace HostApi
             throw new ArgumentNullException(nameof(it));
           if (Args == null)
             throw new ArgumentNullException(nameof(Args));
-          return new DotNetRun(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Props, it.Arch, it.Configuration, it.Framework, it.Force, it.LaunchProfile, it.NoBuild, it.NoDependencies, it.NoLaunchProfile, it.NoRestore, it.OS, it.Project, it.Runtime, it.TerminalLogger, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+          return new DotNetRun(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Props, it.Arch, it.Configuration, it.Framework, it.Force, it.LaunchProfile, it.NoBuild, it.NoDependencies, it.NoLaunchProfile, it.NoRestore, it.OS, it.Project, it.Runtime, it.TerminalLogger, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetRun AddArgs(this DotNetRun it, IEnumerable<string> Args)
@@ -63,7 +63,7 @@ namespace HostApi
         {
           if (it == null)
             throw new ArgumentNullException(nameof(it));
-          return new DotNetRun(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.Props, it.Arch, it.Configuration, it.Framework, it.Force, it.LaunchProfile, it.NoBuild, it.NoDependencies, it.NoLaunchProfile, it.NoRestore, it.OS, it.Project, it.Runtime, it.TerminalLogger, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+          return new DotNetRun(new System.Collections.Generic.List<string>((it.Args ?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.Props, it.Arch, it.Configuration, it.Framework, it.Force, it.LaunchProfile, it.NoBuild, it.NoDependencies, it.NoLaunchProfile, it.NoRestore, it.OS, it.Project, it.Runtime, it.TerminalLogger, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetRun WithVars(this DotNetRun it, IEnumerable<global::System.ValueTuple<string, string>> Vars)

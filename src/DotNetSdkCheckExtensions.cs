@@ -63,7 +63,7 @@ namespace HostApi
                 : Args == null
                     ? throw new System.ArgumentNullException(nameof(Args))
                     : new DotNetSdkCheck(
-                            new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                            new List<string>((it.Args ?? new List<string>()).Without(Args)),
                             it.Vars,
                             it.Diagnostics,
                             it.ExecutablePath,
@@ -113,7 +113,7 @@ namespace HostApi
             it == null
                 ? throw new System.ArgumentNullException(nameof(it))
                 : new DotNetSdkCheck(
-                            new List<string>((it.Args ?? new List<string>()).Except(Args)),
+                            new List<string>((it.Args ?? new List<string>()).Without(Args)),
                             it.Vars,
                             it.Diagnostics,
                             it.ExecutablePath,

@@ -70,7 +70,7 @@ namespace HostApi
             if (Args == null) throw new ArgumentNullException(nameof(Args));
 
             return new DotNetSlnList(
-                Args: new List<string>((it.Args ?? new List<string>() { }).Except(Args)),
+                Args: new List<string>((it.Args ?? new List<string>() { }).Without(Args)),
                 Vars: it.Vars,
                 Solution: it.Solution,
                 Diagnostics: it.Diagnostics,
@@ -100,7 +100,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
 
             return new DotNetSlnList(
-                Args: new List<string>((it.Args ?? new List<string>() { }).Except(Args)),
+                Args: new List<string>((it.Args ?? new List<string>() { }).Without(Args)),
                 Vars: it.Vars,
                 Solution: it.Solution,
                 Diagnostics: it.Diagnostics,

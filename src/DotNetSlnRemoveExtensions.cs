@@ -58,7 +58,7 @@ public static class DotNetSlnRemoveExtensions
         if (Args == null!)
             throw new ArgumentNullException(nameof(Args));
 
-        return new DotNetSlnRemove (new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Projects, it.Solution, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+        return new DotNetSlnRemove (new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Projects, it.Solution, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl (MethodImplOptions.AggressiveInlining)]
@@ -76,7 +76,7 @@ public static class DotNetSlnRemoveExtensions
         if (it == null!)
             throw new ArgumentNullException(nameof(it));
 
-        return new DotNetSlnRemove (new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Projects, it.Solution, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+        return new DotNetSlnRemove (new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Projects, it.Solution, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [MethodImpl (MethodImplOptions.AggressiveInlining)]

@@ -62,7 +62,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             var current = it.Args ?? new List<string>();
-            var args = new List<string>(current.Except(Args));
+            var args = new List<string>(current.Without(Args));
             return new DotNetStore(args, it.Vars, it.Manifests, it.Framework, it.Runtime, it.FrameworkVersion, it.Output, it.SkipOptimization, it.SkipSymbols, it.Verbosity, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 

@@ -3,9 +3,10 @@
  * the DotNetTest constructor with all thirty-six settings by name, taking each from the receiver
  * except the one it changes. The list settings Args, Vars, Props, Environments and Loggers get
  * With, Clear, Add and Remove helpers, each in params-array and sequence forms. Add appends with
- * Concat and Remove filters with Except, and both copy the result into a fresh List. Each
- * single-value setting gets a With helper and a WithDefault helper that stores null. No helper
- * alters its receiver, so chains can branch from any intermediate value.
+ * Concat and Remove filters with Except (Args with Without, which keeps repeats), and both copy
+ * the result into a fresh List. Each single-value setting gets a With helper and a WithDefault
+ * helper that stores null. No helper alters its receiver, so chains can branch from any
+ * intermediate value.
  */
 using System;
 using System.Collections.Generic;
@@ -106,10 +107,9 @@ namespace HostApi
         }
 
                 /// <summary>
-                /// Removes every occurrence of each given value with LINQ Except, which is a set
-                /// difference. The values that remain also lose their duplicates, each kept at its
-                /// first position. Example: Args ["-v", "x", "-v", "y"] with RemoveArgs("y") gives
-                /// ["-v", "x"], not ["-v", "x", "-v"].
+                /// Removes every occurrence of each given value. The values that remain keep their
+                /// order and their repeats. Example: Args ["-v", "x", "-v", "y"] with
+                /// RemoveArgs("y") gives ["-v", "x", "-v"].
                 /// </summary>
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public static DotNetTest RemoveArgs(this DotNetTest it, params string[] Args)
@@ -117,16 +117,15 @@ namespace HostApi
             if(it == null) {
                 throw new global::System.ArgumentNullException(nameof(it));
             }
-            // A null array is refused as in AddArgs. RemoveArgs() with no values still runs
-            // Except, so the copy holds the current arguments with duplicates dropped: ["a", "a",
-            // "b"] becomes ["a", "b"].
+            // A null array is refused as in AddArgs. RemoveArgs() with no values changes nothing:
+            // ["a", "a", "b"] stays ["a", "a", "b"].
             if(Args == null) {
                 throw new global::System.ArgumentNullException(nameof(Args));
             }
             // Matching uses default string equality, which is ordinal and case-sensitive, so
             // removing "-V" leaves "-v" in place. A null Args becomes an empty List here, so
             // removing from an unset list gives an empty list, not null.
-            return new DotNetTest(Args: new global::System.Collections.Generic.List<string>(((it.Args ?? global::System.Linq.Enumerable.Empty<string>()).Except(Args))), Vars: it.Vars, Props: it.Props, Environments: it.Environments, Loggers: it.Loggers, Project: it.Project, TestAdapterPath: it.TestAdapterPath, Arch: it.Arch, ArtifactsPath: it.ArtifactsPath, Blame: it.Blame, BlameCrash: it.BlameCrash, BlameCrashDumpType: it.BlameCrashDumpType, BlameCrashCollectAlways: it.BlameCrashCollectAlways, BlameHang: it.BlameHang, BlameHangDumpType: it.BlameHangDumpType, BlameHangTimeout: it.BlameHangTimeout, Configuration: it.Configuration, Collect: it.Collect, Diag: it.Diag, Framework: it.Framework, Filter: it.Filter, NoBuild: it.NoBuild, NoLogo: it.NoLogo, NoRestore: it.NoRestore, Output: it.Output, OS: it.OS, ResultsDirectory: it.ResultsDirectory, Runtime: it.Runtime, Settings: it.Settings, ListTests: it.ListTests, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, TerminalLogger: it.TerminalLogger, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            return new DotNetTest(Args: new global::System.Collections.Generic.List<string>(((it.Args ?? global::System.Linq.Enumerable.Empty<string>()).Without(Args))), Vars: it.Vars, Props: it.Props, Environments: it.Environments, Loggers: it.Loggers, Project: it.Project, TestAdapterPath: it.TestAdapterPath, Arch: it.Arch, ArtifactsPath: it.ArtifactsPath, Blame: it.Blame, BlameCrash: it.BlameCrash, BlameCrashDumpType: it.BlameCrashDumpType, BlameCrashCollectAlways: it.BlameCrashCollectAlways, BlameHang: it.BlameHang, BlameHangDumpType: it.BlameHangDumpType, BlameHangTimeout: it.BlameHangTimeout, Configuration: it.Configuration, Collect: it.Collect, Diag: it.Diag, Framework: it.Framework, Filter: it.Filter, NoBuild: it.NoBuild, NoLogo: it.NoLogo, NoRestore: it.NoRestore, Output: it.Output, OS: it.OS, ResultsDirectory: it.ResultsDirectory, Runtime: it.Runtime, Settings: it.Settings, ListTests: it.ListTests, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, TerminalLogger: it.TerminalLogger, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
                 /// <summary>
@@ -148,9 +147,9 @@ namespace HostApi
         }
 
                 /// <summary>
-                /// Sequence form of RemoveArgs, with the same set difference: all matches go and
-                /// remaining duplicates collapse. There is no check of its own on Args, so a null
-                /// sequence makes Except throw an ArgumentNullException.
+                /// Sequence form of RemoveArgs, with the same rule: all matches go and the remaining
+                /// values keep their repeats. There is no check of its own on Args, so a null
+                /// sequence makes Without throw an ArgumentNullException.
                 /// </summary>
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public static DotNetTest RemoveArgs(this DotNetTest it, global::System.Collections.Generic.IEnumerable<string> Args)
@@ -159,9 +158,8 @@ namespace HostApi
                 throw new global::System.ArgumentNullException(nameof(it));
             }
             // Values that are absent are ignored. Example: Args ["a", "b", "c"] minus the list
-            // ["b", "z"] gives ["a", "c"]. An empty removal list still drops duplicates, as Except
-            // always yields distinct items.
-            return new DotNetTest(Args: new global::System.Collections.Generic.List<string>(((it.Args ?? global::System.Linq.Enumerable.Empty<string>()).Except(Args))), Vars: it.Vars, Props: it.Props, Environments: it.Environments, Loggers: it.Loggers, Project: it.Project, TestAdapterPath: it.TestAdapterPath, Arch: it.Arch, ArtifactsPath: it.ArtifactsPath, Blame: it.Blame, BlameCrash: it.BlameCrash, BlameCrashDumpType: it.BlameCrashDumpType, BlameCrashCollectAlways: it.BlameCrashCollectAlways, BlameHang: it.BlameHang, BlameHangDumpType: it.BlameHangDumpType, BlameHangTimeout: it.BlameHangTimeout, Configuration: it.Configuration, Collect: it.Collect, Diag: it.Diag, Framework: it.Framework, Filter: it.Filter, NoBuild: it.NoBuild, NoLogo: it.NoLogo, NoRestore: it.NoRestore, Output: it.Output, OS: it.OS, ResultsDirectory: it.ResultsDirectory, Runtime: it.Runtime, Settings: it.Settings, ListTests: it.ListTests, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, TerminalLogger: it.TerminalLogger, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            // ["b", "z"] gives ["a", "c"]. An empty removal list changes nothing.
+            return new DotNetTest(Args: new global::System.Collections.Generic.List<string>(((it.Args ?? global::System.Linq.Enumerable.Empty<string>()).Without(Args))), Vars: it.Vars, Props: it.Props, Environments: it.Environments, Loggers: it.Loggers, Project: it.Project, TestAdapterPath: it.TestAdapterPath, Arch: it.Arch, ArtifactsPath: it.ArtifactsPath, Blame: it.Blame, BlameCrash: it.BlameCrash, BlameCrashDumpType: it.BlameCrashDumpType, BlameCrashCollectAlways: it.BlameCrashCollectAlways, BlameHang: it.BlameHang, BlameHangDumpType: it.BlameHangDumpType, BlameHangTimeout: it.BlameHangTimeout, Configuration: it.Configuration, Collect: it.Collect, Diag: it.Diag, Framework: it.Framework, Filter: it.Filter, NoBuild: it.NoBuild, NoLogo: it.NoLogo, NoRestore: it.NoRestore, Output: it.Output, OS: it.OS, ResultsDirectory: it.ResultsDirectory, Runtime: it.Runtime, Settings: it.Settings, ListTests: it.ListTests, Verbosity: it.Verbosity, Diagnostics: it.Diagnostics, TerminalLogger: it.TerminalLogger, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
                 /// <summary>

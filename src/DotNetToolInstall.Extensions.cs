@@ -48,7 +48,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolInstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.Package, it.AllowDowngrade, it.Arch, it.ConfigFile, it.CreateManifestIfNeeded, it.DisableParallel, it.Framework, it.Global, it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolInstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.Package, it.AllowDowngrade, it.Arch, it.ConfigFile, it.CreateManifestIfNeeded, it.DisableParallel, it.Framework, it.Global, it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -64,7 +64,7 @@ namespace HostApi
             IEnumerable<string> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolInstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.Package, it.AllowDowngrade, it.Arch, it.ConfigFile, it.CreateManifestIfNeeded, it.DisableParallel, it.Framework, it.Global, it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolInstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.Package, it.AllowDowngrade, it.Arch, it.ConfigFile, it.CreateManifestIfNeeded, it.DisableParallel, it.Framework, it.Global, it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         #endregion Args

@@ -43,7 +43,7 @@ namespace HostApi
         {
             if (it == default) throw new ArgumentNullException(nameof(it));
             if (Args == default) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolList(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Global, it.Local, it.ToolPath, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolList(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Global, it.Local, it.ToolPath, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -57,7 +57,7 @@ namespace HostApi
         public static DotNetToolList RemoveArgs(this DotNetToolList it, IEnumerable<string> Args)
         {
             if (it == default) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolList(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Global, it.Local, it.ToolPath, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolList(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Global, it.Local, it.ToolPath, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -64,7 +64,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(Args));
             }
-            return new DotNetToolUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Global, it.ToolPath, it.ToolManifest, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Global, it.ToolPath, it.ToolManifest, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -84,7 +84,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(it));
             }
-            return new DotNetToolUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Package, it.Global, it.ToolPath, it.ToolManifest, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Package, it.Global, it.ToolPath, it.ToolManifest, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

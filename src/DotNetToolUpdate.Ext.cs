@@ -52,7 +52,7 @@ public static class DotNetToolUpdateExtensions
     {
         if (it == null) throw new ArgumentNullException(nameof(it));
         if (Args == null) throw new ArgumentNullException(nameof(Args));
-        return new DotNetToolUpdate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars,
+        return new DotNetToolUpdate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars,
             it.Sources, it.Package, it.AllowDowngrade, it.ConfigFile, it.DisableParallel, it.Framework, it.Global,
             it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity,
             it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
@@ -74,7 +74,7 @@ public static class DotNetToolUpdateExtensions
         IEnumerable<string> Args)
     {
         if (it == null) throw new ArgumentNullException(nameof(it));
-        return new DotNetToolUpdate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars,
+        return new DotNetToolUpdate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars,
             it.Sources, it.Package, it.AllowDowngrade, it.ConfigFile, it.DisableParallel, it.Framework, it.Global,
             it.IgnoreFailedSources, it.Local, it.NoCache, it.Prerelease, it.ToolManifest, it.ToolPath, it.Verbosity,
             it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);

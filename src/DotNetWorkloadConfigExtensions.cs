@@ -43,7 +43,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Args == null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Except(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -56,7 +56,7 @@ namespace HostApi
     public static DotNetWorkloadConfig RemoveArgs(this DotNetWorkloadConfig it, scg::IEnumerable<string> Args)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Except(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -73,7 +73,7 @@ namespace HostApi
             }
             IEnumerable<string> args = it.Args ?? new List<string>();
             
-            return new DotNetWorkloadInstall(new List<string>(args.Except(Args)), it.Vars, it.Workloads, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.SkipManifestUpdate, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadInstall(new List<string>(args.Without(Args)), it.Vars, it.Workloads, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.SkipManifestUpdate, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -97,7 +97,7 @@ namespace HostApi
             }
             IEnumerable<string> args = it.Args ?? new List<string>();
             
-            return new DotNetWorkloadInstall(new List<string>(args.Except(Args)), it.Vars, it.Workloads, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.SkipManifestUpdate, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadInstall(new List<string>(args.Without(Args)), it.Vars, it.Workloads, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.SkipManifestUpdate, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

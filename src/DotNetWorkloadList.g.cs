@@ -76,7 +76,7 @@ namespace HostApi
 
 			return new DotNetWorkloadList(
 				Args: new List<string>((it.Args ?? new List<string>())
-					.Except(Args)),
+					.Without(Args)),
 				Vars: it.Vars,
 				Verbosity: it.Verbosity,
 				Diagnostics: it.Diagnostics,
@@ -110,7 +110,7 @@ namespace HostApi
 
 			return new DotNetWorkloadList(
 				Args: new List<string>((it.Args ?? new List<string>())
-					.Except(Args)),
+					.Without(Args)),
 				Vars: it.Vars,
 				Verbosity: it.Verbosity,
 				Diagnostics: it.Diagnostics,

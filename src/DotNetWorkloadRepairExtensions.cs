@@ -57,7 +57,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(Args));
             }
-            return new DotNetWorkloadRepair(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadRepair(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetWorkloadRepair AddArgs(this DotNetWorkloadRepair it, IEnumerable<string> Args)
@@ -75,7 +75,7 @@ namespace HostApi
             {
                 throw new ArgumentNullException(nameof(it));
             }
-            return new DotNetWorkloadRepair(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetWorkloadRepair(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.ConfigFile, it.DisableParallel, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetWorkloadRepair WithVars(this DotNetWorkloadRepair it, IEnumerable<(string, string)> Vars)

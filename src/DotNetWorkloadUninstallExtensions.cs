@@ -51,7 +51,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             if (Args == null)
                 throw new ArgumentNullException(nameof(Args));
-            return new DotNetWorkloadUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Workloads, it.Diagnostics , it.ExecutablePath , it.WorkingDirectory , it.ShortName);
+            return new DotNetWorkloadUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Workloads, it.Diagnostics , it.ExecutablePath , it.WorkingDirectory , it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -67,7 +67,7 @@ namespace HostApi
         {
             if (it == null)
                 throw new ArgumentNullException(nameof(it));
-            return new DotNetWorkloadUninstall(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Workloads, it.Diagnostics , it.ExecutablePath , it.WorkingDirectory , it.ShortName);
+            return new DotNetWorkloadUninstall(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Workloads, it.Diagnostics , it.ExecutablePath , it.WorkingDirectory , it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

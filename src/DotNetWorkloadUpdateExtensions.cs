@@ -42,7 +42,7 @@ namespace HostApi
             ? throw new ArgumentNullException(nameof(it))
             : Args is null
             ? throw new ArgumentNullException(nameof(Args))
-            : new DotNetWorkloadUpdate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.AdvertisingManifestsOnly, it.ConfigFile, it.DisableParallel, it.FromPreviousSdk, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetWorkloadUpdate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.AdvertisingManifestsOnly, it.ConfigFile, it.DisableParallel, it.FromPreviousSdk, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         static public DotNetWorkloadUpdate AddArgs(this DotNetWorkloadUpdate it, IEnumerable<string> Args) =>
@@ -54,7 +54,7 @@ namespace HostApi
         static public DotNetWorkloadUpdate RemoveArgs(this DotNetWorkloadUpdate it, IEnumerable<string> Args) =>
             it is null
             ? throw new ArgumentNullException(nameof(it))
-            : new DotNetWorkloadUpdate(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Sources, it.AdvertisingManifestsOnly, it.ConfigFile, it.DisableParallel, it.FromPreviousSdk, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetWorkloadUpdate(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.AdvertisingManifestsOnly, it.ConfigFile, it.DisableParallel, it.FromPreviousSdk, it.IgnoreFailedSources, it.IncludePreviews, it.NoCache, it.TempDir, it.Verbosity, it.Version, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         static public DotNetWorkloadUpdate WithVars(this DotNetWorkloadUpdate it, IEnumerable<(string Name, string Value)> Vars) =>

@@ -95,7 +95,7 @@ namespace HostApi
 
             System.Collections.Generic.IEnumerable<string> args =
                 it.Args ?? new System.Collections.Generic.List<string>();
-            return new DotNetPack(new System.Collections.Generic.List<string>(args.Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.ArtifactsPath, it.Configuration, it.Force, it.IncludeSource, it.IncludeSymbols, it.NoBuild, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetPack(new System.Collections.Generic.List<string>(args.Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.ArtifactsPath, it.Configuration, it.Force, it.IncludeSource, it.IncludeSymbols, it.NoBuild, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace HostApi
             }
 
             System.Collections.Generic.IEnumerable<string> args = it.Args ?? new System.Collections.Generic.List<string>();
-            return new DotNetPack(new System.Collections.Generic.List<string>(args.Except(Args)), it.Vars, it.Props, it.Sources, it.Project, it.ArtifactsPath, it.Configuration, it.Force, it.IncludeSource, it.IncludeSymbols, it.NoBuild, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetPack(new System.Collections.Generic.List<string>(args.Without(Args)), it.Vars, it.Props, it.Sources, it.Project, it.ArtifactsPath, it.Configuration, it.Force, it.IncludeSource, it.IncludeSymbols, it.NoBuild, it.NoDependencies, it.NoIncremental, it.NoRestore, it.NoLogo, it.NoSelfContained, it.Output, it.OS, it.Runtime, it.SelfContained, it.TerminalLogger, it.Verbosity, it.UseCurrentRuntime, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>

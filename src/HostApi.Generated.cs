@@ -68,7 +68,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            return new DotNetNewList(new List<string>((it.Args?? new List<string>()).Except(Args)),it.Vars,it.Columns,it.TemplateName,it.Author,it.ColumnsAll,it.IgnoreConstraints,it.Language,it.Output,it.Project,it.Tag,it.Type,it.Verbosity,it.Diagnostics,it.ExecutablePath,it.WorkingDirectory,it.ShortName);
+            return new DotNetNewList(new List<string>((it.Args?? new List<string>()).Without(Args)),it.Vars,it.Columns,it.TemplateName,it.Author,it.ColumnsAll,it.IgnoreConstraints,it.Language,it.Output,it.Project,it.Tag,it.Type,it.Verbosity,it.Diagnostics,it.ExecutablePath,it.WorkingDirectory,it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -90,7 +90,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            return new DotNetNewList(new List<string>((it.Args?? new List<string>()).Except(Args)),it.Vars,it.Columns,it.TemplateName,it.Author,it.ColumnsAll,it.IgnoreConstraints,it.Language,it.Output,it.Project,it.Tag,it.Type,it.Verbosity,it.Diagnostics,it.ExecutablePath,it.WorkingDirectory,it.ShortName);
+            return new DotNetNewList(new List<string>((it.Args?? new List<string>()).Without(Args)),it.Vars,it.Columns,it.TemplateName,it.Author,it.ColumnsAll,it.IgnoreConstraints,it.Language,it.Output,it.Project,it.Tag,it.Type,it.Verbosity,it.Diagnostics,it.ExecutablePath,it.WorkingDirectory,it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -84,7 +84,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             if(Args == null)
                 throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolSearch(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, Package: it.Package, Detail: it.Detail, Prerelease: it.Prerelease, Skip: it.Skip, Take: it.Take, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            return new DotNetToolSearch(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, Package: it.Package, Detail: it.Detail, Prerelease: it.Prerelease, Skip: it.Skip, Take: it.Take, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace HostApi
         {
             if(it == null)
                 throw new ArgumentNullException(nameof(it));
-            return new DotNetToolSearch(Args: new List<string>((it.Args ?? new List<string>()).Except(Args)), Vars: it.Vars, Package: it.Package, Detail: it.Detail, Prerelease: it.Prerelease, Skip: it.Skip, Take: it.Take, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
+            return new DotNetToolSearch(Args: new List<string>((it.Args ?? new List<string>()).Without(Args)), Vars: it.Vars, Package: it.Package, Detail: it.Detail, Prerelease: it.Prerelease, Skip: it.Skip, Take: it.Take, Diagnostics: it.Diagnostics, ExecutablePath: it.ExecutablePath, WorkingDirectory: it.WorkingDirectory, ShortName: it.ShortName);
         }
 
         /// <summary>

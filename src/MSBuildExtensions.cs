@@ -48,7 +48,7 @@ namespace HostApi
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Args is null) throw new ArgumentNullException(nameof(Args));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Except(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -64,7 +64,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Except(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 

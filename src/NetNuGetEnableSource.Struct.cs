@@ -71,7 +71,7 @@ public static class DotNetNuGetEnableSourceExtensions
 		
 		var First = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Except(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(First.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -95,7 +95,7 @@ public static class DotNetNuGetEnableSourceExtensions
 		
 		var First = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Except(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(First.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -77,7 +77,7 @@ public static class UnityPlayerExtensions
 	{
 		if (it == null) throw new System.ArgumentNullException(nameof(it));
 		if (Args == null) throw new System.ArgumentNullException(nameof(Args));
-		return new global::HostApi.UnityPlayer(new System.Collections.Generic.List<string>((it.Args?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new global::HostApi.UnityPlayer(new System.Collections.Generic.List<string>((it.Args?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 
 	/// <summary>
@@ -106,7 +106,7 @@ public static class UnityPlayerExtensions
 		System.Collections.Generic.IEnumerable<string> Args)
 	{
 		if (it == null) throw new System.ArgumentNullException(nameof(it));
-		return new global::HostApi.UnityPlayer(new System.Collections.Generic.List<string>((it.Args?? new System.Collections.Generic.List<string>()).Except(Args)), it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new global::HostApi.UnityPlayer(new System.Collections.Generic.List<string>((it.Args?? new System.Collections.Generic.List<string>()).Without(Args)), it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 		
 		
 	}

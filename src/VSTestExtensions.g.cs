@@ -94,7 +94,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new VSTest(it.TestFileNames, (it.Args ?? new List<string>()).Except(Args).ToList(), it.RunSettings, it.Vars, it.Loggers, it.ExecutablePath, it.WorkingDirectory, it.Tests, it.TestCaseFilter, it.Framework, it.Platform, it.Settings, it.ListTests, it.Parallel, it.TestAdapterPath, it.Blame, it.Diag, it.ResultsDirectory, it.ParentProcessId, it.Port, it.Collect, it.InIsolation, it.Verbosity, it.Diagnostics, it.ShortName);
+            return new VSTest(it.TestFileNames, (it.Args ?? new List<string>()).Without(Args).ToList(), it.RunSettings, it.Vars, it.Loggers, it.ExecutablePath, it.WorkingDirectory, it.Tests, it.TestCaseFilter, it.Framework, it.Platform, it.Settings, it.ListTests, it.Parallel, it.TestAdapterPath, it.Blame, it.Diag, it.ResultsDirectory, it.ParentProcessId, it.Port, it.Collect, it.InIsolation, it.Verbosity, it.Diagnostics, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -108,7 +108,7 @@ namespace HostApi
         public static VSTest RemoveArgs(this VSTest it, IEnumerable<string> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            return new VSTest(it.TestFileNames, (it.Args ?? new List<string>()).Except(Args).ToList(), it.RunSettings, it.Vars, it.Loggers, it.ExecutablePath, it.WorkingDirectory, it.Tests, it.TestCaseFilter, it.Framework, it.Platform, it.Settings, it.ListTests, it.Parallel, it.TestAdapterPath, it.Blame, it.Diag, it.ResultsDirectory, it.ParentProcessId, it.Port, it.Collect, it.InIsolation, it.Verbosity, it.Diagnostics, it.ShortName);
+            return new VSTest(it.TestFileNames, (it.Args ?? new List<string>()).Without(Args).ToList(), it.RunSettings, it.Vars, it.Loggers, it.ExecutablePath, it.WorkingDirectory, it.Tests, it.TestCaseFilter, it.Framework, it.Platform, it.Settings, it.ListTests, it.Parallel, it.TestAdapterPath, it.Blame, it.Diag, it.ResultsDirectory, it.ParentProcessId, it.Port, it.Collect, it.InIsolation, it.Verbosity, it.Diagnostics, it.ShortName);
         }
 
         #endregion

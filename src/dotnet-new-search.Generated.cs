@@ -45,7 +45,7 @@ namespace HostApi
             if (it is null) { throw new ArgumentNullException(nameof(it)); }
             if (Args is null) { throw new ArgumentNullException(nameof(Args)); }
 
-            return new DotNetNewSearch(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Columns, it.TemplateName, it.Author, it.ColumnsAll, it.Language, it.Package, it.Tag, it.Type, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewSearch(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Columns, it.TemplateName, it.Author, it.ColumnsAll, it.Language, it.Package, it.Tag, it.Type, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -61,7 +61,7 @@ namespace HostApi
         {
             if (it is null) { throw new ArgumentNullException(nameof(it)); }
 
-            return new DotNetNewSearch(new List<string>((it.Args ?? new List<string>()).Except(Args)), it.Vars, it.Columns, it.TemplateName, it.Author, it.ColumnsAll, it.Language, it.Package, it.Tag, it.Type, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewSearch(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Columns, it.TemplateName, it.Author, it.ColumnsAll, it.Language, it.Package, it.Tag, it.Type, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -75,6 +75,23 @@ public class ExtensionMethodTests
         }
     }
 
+    public static IEnumerable<object[]> ArgumentRemovals => MethodNames.Where(name => ((string)name[0]).Contains(".RemoveArgs(") || ((string)name[0]).Contains(".RemoveOptions("));
+
+    [Theory]
+    [MemberData(nameof(ArgumentRemovals))]
+    public void RemoveKeepsTheRepeatsOfTheArgumentsLeft(string methodName)
+    {
+        var method = Methods[methodName];
+        var listName = method.Name.Substring("Remove".Length);
+        var constructor = method.ReturnType.GetConstructors().OrderByDescending(ctor => ctor.GetParameters().Length).First();
+        var original = constructor.Invoke(constructor.GetParameters()
+            .Select(slot => slot.Name == listName ? new List<string> { "-p", "a", "-p", "b", "-x" } : Value(slot.ParameterType, slot.Name!, 1)).ToArray());
+
+        var result = method.Invoke(null, [original, Collection(method.GetParameters()[1].ParameterType, ["-x"])]);
+
+        Assert.Equal<object>(["-p", "a", "-p", "b"], Items(Read(result!, listName)));
+    }
+
     private static object? Read(object record, string name) => record.GetType().GetProperty(name)!.GetValue(record);
 
     private static void AssertSame(object? expected, object? actual)
