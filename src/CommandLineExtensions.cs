@@ -107,7 +107,7 @@ namespace HostApi
 
             var executablePath = it.ExecutablePath;
             var workingDirectory = it.WorkingDirectory;
-            var args = new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg)));
+            var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
             var vars = it.Vars;
             var shortName = it.ShortName;
 

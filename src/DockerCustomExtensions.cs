@@ -75,7 +75,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            var args = new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg)));
+            var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
             var vars = it.Vars;
             var executablePath = it.ExecutablePath;
             var workingDirectory = it.WorkingDirectory;
@@ -109,7 +109,7 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var args = new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg)));
+            var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
             var vars = it.Vars;
             var executablePath = it.ExecutablePath;
             var workingDirectory = it.WorkingDirectory;

@@ -183,8 +183,7 @@ namespace HostApi
             // Values that remain keep their order and their repeats. Example: Args [a, b, a, c]
             // with RemoveArgs("c") gives [a, b, a]. Removing a value that is absent changes
             // nothing.
-            var removed = new HashSet<string>(Args);
-            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
         /// <summary>
@@ -208,8 +207,8 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence form of RemoveArgs, with the same matching rules. A null sequence makes the
-        /// HashSet constructor throw ArgumentNullException instead of an explicit guard doing so.
+        /// Sequence form of RemoveArgs, with the same matching rules. A null sequence makes Without
+        /// throw ArgumentNullException instead of an explicit guard doing so.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DockerRun RemoveArgs(
@@ -223,8 +222,7 @@ namespace HostApi
 
             // The whole removal sequence is read into a set before filtering. The order of
             // removal values and any repeats among them do not change the result.
-            var removed = new HashSet<string>(Args);
-            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            return new DockerRun(it.CommandLine, it.Image, new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Options, it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
 
@@ -463,8 +461,7 @@ namespace HostApi
 
             // The options left behind keep their order and repeats. [--a, --b, --a] with
             // RemoveOptions("--x") stays [--a, --b, --a].
-            var removed = new HashSet<string>(Options);
-            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Where(option => !removed.Contains(option))), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Without(Options)), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
         /// <summary>
@@ -485,7 +482,7 @@ namespace HostApi
         }
 
         /// <summary>
-        /// Sequence form of RemoveOptions. A null sequence fails inside the HashSet constructor with
+        /// Sequence form of RemoveOptions. A null sequence fails inside Without with
         /// ArgumentNullException.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -500,8 +497,7 @@ namespace HostApi
 
             // The current Options, or an empty list if null, is filtered and copied into a new
             // List. The source run's list is only read.
-            var removed = new HashSet<string>(Options);
-            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Where(option => !removed.Contains(option))), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
+            return new DockerRun(it.CommandLine, it.Image, it.Args, it.Vars, new List<string>((it.Options ?? new List<string>()).Without(Options)), it.ExposedPorts, it.PublishedPorts, it.Mounts, it.Volumes, it.Hosts, it.ExecutablePath, it.WorkingDirectory, it.CPUs, it.EntryPoint, it.HostName, it.KernelMemory, it.Memory, it.Name, it.Network, it.Platform, it.Privileged, it.Pull, it.Quiet, it.ReadOnly, it.AutoRemove, it.User, it.ContainerWorkingDirectory, it.EnvFile, it.Interactive, it.Tty, it.ShortName);
         }
 
 

@@ -99,7 +99,7 @@ namespace HostApi
       }
 
       return new DotNetCsi(
-        new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))),
+        new List<string>((it.Args ?? new List<string>()).Without(Args)),
         it.Vars,
         it.Props,
         it.Sources,

@@ -59,7 +59,7 @@ namespace HostApi
                 ? throw new ArgumentNullException(nameof(it))
                 : Args is null
                 ? throw new ArgumentNullException(nameof(Args))
-                : new DotNetNew(new List<String>((it.Args ?? new List<String>()).Where(arg => !Args.Contains(arg))), it.Vars, it.TemplateName, it.DryRun, it.Force, it.Language, it.Name, it.Framework, it.NoUpdateCheck, it.Output, it.NoRestore, it.Project, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+                : new DotNetNew(new List<String>((it.Args ?? new List<String>()).Without(Args)), it.Vars, it.TemplateName, it.DryRun, it.Force, it.Language, it.Name, it.Framework, it.NoUpdateCheck, it.Output, it.NoRestore, it.Project, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         
         /// <summary>
         /// Adds '--args' values.

@@ -91,8 +91,7 @@ namespace HostApi
                     ? throw new global::System.ArgumentNullException(nameof(Args))
                     : it.WithArgs(
                         new global::System.Collections.Generic.List<string>(
-                            (it.Args ?? new global::System.Collections.Generic.List<string>()).Where(
-                            arg => !Args.Contains(arg))));
+                            (it.Args ?? new global::System.Collections.Generic.List<string>()).Without(Args)));
 
         /// <inheritdoc cref="WithArgs(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{string})"/>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -42,7 +42,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetNuGetTrustSync(new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.Name, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetTrustSync(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -56,8 +56,7 @@ namespace HostApi
         public static DotNetNuGetTrustSync RemoveArgs(this DotNetNuGetTrustSync it, IEnumerable<string> Args)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            var removed = new HashSet<string>(Args);
-            return new DotNetNuGetTrustSync(new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Name, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNuGetTrustSync(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
       
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

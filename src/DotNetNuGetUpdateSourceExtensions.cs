@@ -44,7 +44,7 @@ namespace HostApi
             ? throw new ArgumentNullException("it")
             : Args is null
             ? throw new ArgumentNullException("Args")
-            : new DotNetNuGetUpdateSource(new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.ValidAuthenticationTypes, it.Name, it.ConfigFile, it.Password, it.Source, it.StorePasswordInClearText, it.Username, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            : new DotNetNuGetUpdateSource(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.ValidAuthenticationTypes, it.Name, it.ConfigFile, it.Password, it.Source, it.StorePasswordInClearText, it.Username, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

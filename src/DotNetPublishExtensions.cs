@@ -131,9 +131,9 @@ namespace HostApi
                 throw new System.ArgumentNullException(nameof(Args));
             }
             // As in AddArgs, a null current list counts as empty, so removing from it gives an
-            // empty list, never null. The List constructor forces the lazy Where to run during
+            // empty list, never null. The List constructor forces the lazy filter to run during
             // this call.
-            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetPublish(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Props, it.Sources, it.Manifests, it.Project, it.Arch, it.ArtifactsPath, it.Configuration, it.DisableBuildServers, it.Framework, it.Force, it.NoBuild, it.NoDependencies, it.NoLogo, it.NoRestore, it.Output, it.OS, it.SelfContained, it.NoSelfContained, it.Runtime, it.TerminalLogger, it.UseCurrentRuntime, it.Verbosity, it.VersionSuffix, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
             var current = it.Args ?? new List<string>();
-            var args = new List<string>(current.Where(arg => !Args.Contains(arg)));
+            var args = new List<string>(current.Without(Args));
             return new DotNetStore(args, it.Vars, it.Manifests, it.Framework, it.Runtime, it.FrameworkVersion, it.Output, it.SkipOptimization, it.SkipSymbols, it.Verbosity, it.Directory, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 

@@ -58,7 +58,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolRestore(new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.Sources, it.ConfigFile, it.ToolManifest, it.DisableParallel, it.IgnoreFailedSources, it.NoCache, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRestore(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.ConfigFile, it.ToolManifest, it.DisableParallel, it.IgnoreFailedSources, it.NoCache, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>
@@ -78,8 +78,7 @@ namespace HostApi
         public static DotNetToolRestore RemoveArgs(this DotNetToolRestore it, IEnumerable<string> Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
-            var removed = new HashSet<string>(Args);
-            return new DotNetToolRestore(new List<string>((it.Args ?? new List<string>()).Where(arg => !removed.Contains(arg))), it.Vars, it.Sources, it.ConfigFile, it.ToolManifest, it.DisableParallel, it.IgnoreFailedSources, it.NoCache, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRestore(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.Sources, it.ConfigFile, it.ToolManifest, it.DisableParallel, it.IgnoreFailedSources, it.NoCache, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg))), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -59,8 +59,7 @@ namespace HostApi
         public static DotNetToolRun RemoveArgs(this DotNetToolRun it, IEnumerable<string> Args)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            var removedArgs = new HashSet<string>(Args);
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Where(arg => !removedArgs.Contains(arg))), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         #endregion

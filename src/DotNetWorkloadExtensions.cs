@@ -67,7 +67,7 @@ namespace HostApi
             it is null ? throw new ArgumentNullException(nameof(it))
                        : Args is null ? throw new ArgumentNullException(nameof(Args))
                                       : new DotNetWorkload(
-                                                (it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg)).ToList(),
+                                                (it.Args ?? new List<string>()).Without(Args).ToList(),
                                                 it.Vars,
                                                 it.Version,
                                                 it.Info,
@@ -97,7 +97,7 @@ namespace HostApi
             IEnumerable<string> Args) =>
             it is null ? throw new ArgumentNullException(nameof(it))
                        : new DotNetWorkload(
-                                 (it.Args ?? new List<string>()).Where(arg => !Args.Contains(arg)).ToList(),
+                                 (it.Args ?? new List<string>()).Without(Args).ToList(),
                                  it.Vars,
                                  it.Version,
                                  it.Info,
