@@ -4,12 +4,11 @@ namespace HostApi
   using System;
   using System.Linq;
   using System.Collections.Generic;
-  using scg = global::System.Collections.Generic;
   [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
   public static class DotNetWorkloadConfigExtensions
   {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig WithArgs(this DotNetWorkloadConfig it, scg::IEnumerable<string> Args)
+    public static DotNetWorkloadConfig WithArgs(this DotNetWorkloadConfig it, IEnumerable<string> Args)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       return new DotNetWorkloadConfig(Args, it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
@@ -20,7 +19,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Args == null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetWorkloadConfig(new scg::List<string>(Args), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new List<string>(Args), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
 
@@ -35,7 +34,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Args == null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Concat(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -43,24 +42,24 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Args == null) throw new ArgumentNullException(nameof(Args));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig AddArgs(this DotNetWorkloadConfig it, scg::IEnumerable<string> Args)
+    public static DotNetWorkloadConfig AddArgs(this DotNetWorkloadConfig it, IEnumerable<string> Args)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Concat(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig RemoveArgs(this DotNetWorkloadConfig it, scg::IEnumerable<string> Args)
+    public static DotNetWorkloadConfig RemoveArgs(this DotNetWorkloadConfig it, IEnumerable<string> Args)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetWorkloadConfig(new scg::List<string>((it.Args ?? new scg::List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig WithVars(this DotNetWorkloadConfig it, scg::IEnumerable<(string Name, string Value)> Vars)
+    public static DotNetWorkloadConfig WithVars(this DotNetWorkloadConfig it, IEnumerable<(string Name, string Value)> Vars)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       return new DotNetWorkloadConfig(it.Args, Vars, it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
@@ -71,7 +70,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-      return new DotNetWorkloadConfig(it.Args, new scg::List<(string Name, string Value)>(Vars), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(it.Args, new List<(string Name, string Value)>(Vars), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
 
@@ -86,7 +85,7 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-      return new DotNetWorkloadConfig(it.Args, new scg::List<(string Name, string Value)>((it.Vars ?? new scg::List<(string Name, string Value)>()).Concat(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(it.Args, new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Concat(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -94,20 +93,20 @@ namespace HostApi
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
       if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-      return new DotNetWorkloadConfig(it.Args, new scg::List<(string Name, string Value)>((it.Vars ?? new scg::List<(string Name, string Value)>()).Except(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(it.Args, new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Except(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig AddVars(this DotNetWorkloadConfig it, scg::IEnumerable<(string Name, string Value)> Vars)
+    public static DotNetWorkloadConfig AddVars(this DotNetWorkloadConfig it, IEnumerable<(string Name, string Value)> Vars)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetWorkloadConfig(it.Args, new scg::List<(string Name, string Value)>((it.Vars ?? new scg::List<(string Name, string Value)>()).Concat(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(it.Args, new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Concat(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-    public static DotNetWorkloadConfig RemoveVars(this DotNetWorkloadConfig it, scg::IEnumerable<(string Name, string Value)> Vars)
+    public static DotNetWorkloadConfig RemoveVars(this DotNetWorkloadConfig it, IEnumerable<(string Name, string Value)> Vars)
     {
       if (it == null) throw new ArgumentNullException(nameof(it));
-      return new DotNetWorkloadConfig(it.Args, new scg::List<(string Name, string Value)>((it.Vars ?? new scg::List<(string Name, string Value)>()).Except(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+      return new DotNetWorkloadConfig(it.Args, new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Except(Vars)), it.UpdateMode, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
