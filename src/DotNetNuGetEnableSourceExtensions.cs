@@ -53,9 +53,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(Args));
 		}
 		
-		var First = it.Args ?? new List<string>();
+		var current = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Concat(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(current.Concat(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -69,9 +69,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(Args));
 		}
 		
-		var First = it.Args ?? new List<string>();
+		var current = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(current.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -81,9 +81,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(it));
 		}
 		
-		var First = it.Args ?? new List<string>();
+		var current = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Concat(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(current.Concat(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -93,9 +93,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(it));
 		}
 		
-		var First = it.Args ?? new List<string>();
+		var current = it.Args ?? new List<string>();
 		
-		return new DotNetNuGetEnableSource(new List<string>(First.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(new List<string>(current.Without(Args)), it.Vars, it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -139,9 +139,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(Vars));
 		}
 		
-		var Second = it.Vars ?? new List<(string, string)>();
+		var current = it.Vars ?? new List<(string, string)>();
 		
-		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(Second.Concat(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(current.Concat(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -155,9 +155,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(Vars));
 		}
 		
-		var Second = it.Vars ?? new List<(string, string)>();
+		var current = it.Vars ?? new List<(string, string)>();
 		
-		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(Second.Except(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(current.Except(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -167,9 +167,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(it));
 		}
 		
-		var Second = it.Vars ?? new List<(string, string)>();
+		var current = it.Vars ?? new List<(string, string)>();
 		
-		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(Second.Concat(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(current.Concat(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -179,9 +179,9 @@ public static class DotNetNuGetEnableSourceExtensions
 			throw new ArgumentNullException(nameof(it));
 		}
 		
-		var Second = it.Vars ?? new List<(string, string)>();
+		var current = it.Vars ?? new List<(string, string)>();
 		
-		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(Second.Except(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+		return new DotNetNuGetEnableSource(it.Args, new List<(string, string)>(current.Except(Vars)), it.Name, it.ConfigFile, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
 	}
 	
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
