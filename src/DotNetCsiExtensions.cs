@@ -73,7 +73,7 @@ namespace HostApi
       }
 
       return new DotNetCsi(
-        new List<string>((it.Args ?? new List<string>()).Concat((IEnumerable<string>)Args)),
+        new List<string>((it.Args ?? new List<string>()).Concat(Args)),
         it.Vars,
         it.Props,
         it.Sources,
@@ -218,7 +218,7 @@ namespace HostApi
 
       return new DotNetCsi(
         it.Args,
-        new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Concat((IEnumerable<(string Name, string Value)>)Vars)),
+        new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Concat(Vars)),
         it.Props,
         it.Sources,
         it.Script,
@@ -244,7 +244,7 @@ namespace HostApi
 
       return new DotNetCsi(
         it.Args,
-        new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Except((IEnumerable<(string Name, string Value)>)Vars)),
+        new List<(string Name, string Value)>((it.Vars ?? new List<(string Name, string Value)>()).Except(Vars)),
         it.Props,
         it.Sources,
         it.Script,
@@ -363,7 +363,7 @@ namespace HostApi
       return new DotNetCsi(
         it.Args,
         it.Vars,
-        new List<(string Name, string Value)>((it.Props ?? new List<(string Name, string Value)>()).Concat((IEnumerable<(string Name, string Value)>)Props)),
+        new List<(string Name, string Value)>((it.Props ?? new List<(string Name, string Value)>()).Concat(Props)),
         it.Sources,
         it.Script,
         it.Version,
@@ -389,7 +389,7 @@ namespace HostApi
       return new DotNetCsi(
         it.Args,
         it.Vars,
-        new List<(string Name, string Value)>((it.Props ?? new List<(string Name, string Value)>()).Except((IEnumerable<(string Name, string Value)>)Props)),
+        new List<(string Name, string Value)>((it.Props ?? new List<(string Name, string Value)>()).Except(Props)),
         it.Sources,
         it.Script,
         it.Version,
@@ -508,7 +508,7 @@ namespace HostApi
         it.Args,
         it.Vars,
         it.Props,
-        new List<string>((it.Sources ?? new List<string>()).Concat((IEnumerable<string>)Sources)),
+        new List<string>((it.Sources ?? new List<string>()).Concat(Sources)),
         it.Script,
         it.Version,
         it.Diagnostics,
@@ -534,7 +534,7 @@ namespace HostApi
         it.Args,
         it.Vars,
         it.Props,
-        new List<string>((it.Sources ?? new List<string>()).Except((IEnumerable<string>)Sources)),
+        new List<string>((it.Sources ?? new List<string>()).Except(Sources)),
         it.Script,
         it.Version,
         it.Diagnostics,

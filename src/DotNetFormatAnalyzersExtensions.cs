@@ -21,18 +21,18 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return WithArgs(it, (IEnumerable<string>)new List<string>(Args));
+            return WithArgs(it, new List<string>(Args));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static DotNetFormatAnalyzers ClearArgs(this DotNetFormatAnalyzers it) => WithArgs(it, (IEnumerable<string>)new List<string>());
+        public static DotNetFormatAnalyzers ClearArgs(this DotNetFormatAnalyzers it) => WithArgs(it, new List<string>());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetFormatAnalyzers AddArgs(this DotNetFormatAnalyzers it, params string[] Args)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Concat((IEnumerable<string>)new List<string>(Args))), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Concat(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -40,7 +40,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Without((IEnumerable<string>)new List<string>(Args))), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(new List<string>((it.Args != null ? it.Args : new List<string>()).Without(Args)), it.Vars, it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -69,18 +69,18 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-            return WithVars(it, (IEnumerable<(string, string)>)new List<(string, string)>(Vars));
+            return WithVars(it, new List<(string, string)>(Vars));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static DotNetFormatAnalyzers ClearVars(this DotNetFormatAnalyzers it) => WithVars(it, (IEnumerable<(string, string)>)new List<(string, string)>());
+        public static DotNetFormatAnalyzers ClearVars(this DotNetFormatAnalyzers it) => WithVars(it, new List<(string, string)>());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetFormatAnalyzers AddVars(this DotNetFormatAnalyzers it, params (string, string)[] Vars)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-            return new DotNetFormatAnalyzers(it.Args, new List<(string, string)>((it.Vars != null ? it.Vars : new List<(string, string)>()).Concat((IEnumerable<(string, string)>)new List<(string, string)>(Vars))), it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, new List<(string, string)>((it.Vars != null ? it.Vars : new List<(string, string)>()).Concat(Vars)), it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -88,7 +88,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Vars == null) throw new ArgumentNullException(nameof(Vars));
-            return new DotNetFormatAnalyzers(it.Args, new List<(string, string)>((it.Vars != null ? it.Vars : new List<(string, string)>()).Except((IEnumerable<(string, string)>)new List<(string, string)>(Vars))), it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, new List<(string, string)>((it.Vars != null ? it.Vars : new List<(string, string)>()).Except(Vars)), it.Diagnostics, it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -117,18 +117,18 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Diagnostics == null) throw new ArgumentNullException(nameof(Diagnostics));
-            return WithDiagnostics(it, (IEnumerable<string>)new List<string>(Diagnostics));
+            return WithDiagnostics(it, new List<string>(Diagnostics));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static DotNetFormatAnalyzers ClearDiagnostics(this DotNetFormatAnalyzers it) => WithDiagnostics(it, (IEnumerable<string>)new List<string>());
+        public static DotNetFormatAnalyzers ClearDiagnostics(this DotNetFormatAnalyzers it) => WithDiagnostics(it, new List<string>());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetFormatAnalyzers AddDiagnostics(this DotNetFormatAnalyzers it, params string[] Diagnostics)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Diagnostics == null) throw new ArgumentNullException(nameof(Diagnostics));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, new List<string>((it.Diagnostics != null ? it.Diagnostics : new List<string>()).Concat((IEnumerable<string>)new List<string>(Diagnostics))), it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, new List<string>((it.Diagnostics != null ? it.Diagnostics : new List<string>()).Concat(Diagnostics)), it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -136,7 +136,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Diagnostics == null) throw new ArgumentNullException(nameof(Diagnostics));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, new List<string>((it.Diagnostics != null ? it.Diagnostics : new List<string>()).Except((IEnumerable<string>)new List<string>(Diagnostics))), it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, new List<string>((it.Diagnostics != null ? it.Diagnostics : new List<string>()).Except(Diagnostics)), it.Includes, it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -165,18 +165,18 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Includes == null) throw new ArgumentNullException(nameof(Includes));
-            return WithIncludes(it, (IEnumerable<string>)new List<string>(Includes));
+            return WithIncludes(it, new List<string>(Includes));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static DotNetFormatAnalyzers ClearIncludes(this DotNetFormatAnalyzers it) => WithIncludes(it, (IEnumerable<string>)new List<string>());
+        public static DotNetFormatAnalyzers ClearIncludes(this DotNetFormatAnalyzers it) => WithIncludes(it, new List<string>());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetFormatAnalyzers AddIncludes(this DotNetFormatAnalyzers it, params string[] Includes)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Includes == null) throw new ArgumentNullException(nameof(Includes));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, new List<string>((it.Includes != null ? it.Includes : new List<string>()).Concat((IEnumerable<string>)new List<string>(Includes))), it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, new List<string>((it.Includes != null ? it.Includes : new List<string>()).Concat(Includes)), it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -184,7 +184,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Includes == null) throw new ArgumentNullException(nameof(Includes));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, new List<string>((it.Includes != null ? it.Includes : new List<string>()).Except((IEnumerable<string>)new List<string>(Includes))), it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, new List<string>((it.Includes != null ? it.Includes : new List<string>()).Except(Includes)), it.Excludes, it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -213,18 +213,18 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Excludes == null) throw new ArgumentNullException(nameof(Excludes));
-            return WithExcludes(it, (IEnumerable<string>)new List<string>(Excludes));
+            return WithExcludes(it, new List<string>(Excludes));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static DotNetFormatAnalyzers ClearExcludes(this DotNetFormatAnalyzers it) => WithExcludes(it, (IEnumerable<string>)new List<string>());
+        public static DotNetFormatAnalyzers ClearExcludes(this DotNetFormatAnalyzers it) => WithExcludes(it, new List<string>());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetFormatAnalyzers AddExcludes(this DotNetFormatAnalyzers it, params string[] Excludes)
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Excludes == null) throw new ArgumentNullException(nameof(Excludes));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, it.Includes, new List<string>((it.Excludes != null ? it.Excludes : new List<string>()).Concat((IEnumerable<string>)new List<string>(Excludes))), it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, it.Includes, new List<string>((it.Excludes != null ? it.Excludes : new List<string>()).Concat(Excludes)), it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -232,7 +232,7 @@ namespace HostApi
         {
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Excludes == null) throw new ArgumentNullException(nameof(Excludes));
-            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, it.Includes, new List<string>((it.Excludes != null ? it.Excludes : new List<string>()).Except((IEnumerable<string>)new List<string>(Excludes))), it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetFormatAnalyzers(it.Args, it.Vars, it.Diagnostics, it.Includes, new List<string>((it.Excludes != null ? it.Excludes : new List<string>()).Except(Excludes)), it.Project, it.Severity, it.NoRestore, it.VerifyNoChanges, it.IncludeGenerated, it.Verbosity, it.BinaryLog, it.Report, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -56,7 +56,7 @@ namespace HostApi
                 throw new global::System.ArgumentNullException(nameof(Args));
             }
             return it.WithArgs(
-                (global::System.Collections.Generic.IEnumerable<string>)new global::System.Collections.Generic.List<string>(Args));
+                new global::System.Collections.Generic.List<string>(Args));
         }
 
         /// <inheritdoc cref="WithArgs(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{string})"/>
@@ -78,7 +78,7 @@ namespace HostApi
                     : it.WithArgs(
                         new global::System.Collections.Generic.List<string>(
                             (it.Args ?? new global::System.Collections.Generic.List<string>()).Concat(
-                            (global::System.Collections.Generic.IEnumerable<string>)Args)));
+                            Args)));
 
         /// <inheritdoc cref="WithArgs(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{string})"/>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -159,7 +159,7 @@ namespace HostApi
                 throw new global::System.ArgumentNullException(nameof(Vars));
             }
             return it.WithVars(
-                (global::System.Collections.Generic.IEnumerable<(string Key, string Value)>)new global::System.Collections.Generic.List<(string Key, string Value)>(Vars));
+                new global::System.Collections.Generic.List<(string Key, string Value)>(Vars));
         }
 
         /// <inheritdoc cref="WithVars(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{(string Key, string Value)})"/>
@@ -181,7 +181,7 @@ namespace HostApi
                     : it.WithVars(
                         new global::System.Collections.Generic.List<(string Key, string Value)>(
                             (it.Vars ?? new global::System.Collections.Generic.List<(string Key, string Value)>()).Concat(
-                            (global::System.Collections.Generic.IEnumerable<(string Key, string Value)>)Vars)));
+                            Vars)));
 
         /// <inheritdoc cref="WithVars(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{(string Key, string Value)})"/>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -195,7 +195,7 @@ namespace HostApi
                     : it.WithVars(
                         new global::System.Collections.Generic.List<(string Key, string Value)>(
                             (it.Vars ?? new global::System.Collections.Generic.List<(string Key, string Value)>()).Except(
-                            (global::System.Collections.Generic.IEnumerable<(string Key, string Value)>)Vars)));
+                            Vars)));
 
         /// <inheritdoc cref="WithVars(DotNetNuGetDelete, global::System.Collections.Generic.IEnumerable{(string Key, string Value)})"/>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -58,7 +58,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Concat(Args)),
+                Args: new List<string>((it.Args ?? new List<string>()).Concat(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
@@ -78,7 +78,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Without(Args)),
+                Args: new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
@@ -96,7 +96,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Concat(Args)),
+                Args: new List<string>((it.Args ?? new List<string>()).Concat(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
@@ -115,7 +115,7 @@ namespace HostApi
 
             return new DotNetNuGetDisableSource
             (
-                Args: new List<string>((it.Args ?? (IEnumerable<string>)new List<string>()).Without(Args)),
+                Args: new List<string>((it.Args ?? new List<string>()).Without(Args)),
                 Vars: it.Vars,
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
@@ -176,7 +176,7 @@ namespace HostApi
             return new DotNetNuGetDisableSource
             (
                 Args: it.Args,
-                Vars: new List<(string Key, string Value)>((it.Vars ?? (IEnumerable<(string Key, string Value)>)new List<(string Key, string Value)>()).Concat(Vars)),
+                Vars: new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Concat(Vars)),
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
                 Diagnostics: it.Diagnostics,
@@ -196,7 +196,7 @@ namespace HostApi
             return new DotNetNuGetDisableSource
             (
                 Args: it.Args,
-                Vars: new List<(string Key, string Value)>((it.Vars ?? (IEnumerable<(string Key, string Value)>)new List<(string Key, string Value)>()).Except(Vars)),
+                Vars: new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Except(Vars)),
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
                 Diagnostics: it.Diagnostics,
@@ -214,7 +214,7 @@ namespace HostApi
             return new DotNetNuGetDisableSource
             (
                 Args: it.Args,
-                Vars: new List<(string Key, string Value)>((it.Vars ?? (IEnumerable<(string Key, string Value)>)new List<(string Key, string Value)>()).Concat(Vars)),
+                Vars: new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Concat(Vars)),
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
                 Diagnostics: it.Diagnostics,
@@ -233,7 +233,7 @@ namespace HostApi
             return new DotNetNuGetDisableSource
             (
                 Args: it.Args,
-                Vars: new List<(string Key, string Value)>((it.Vars ?? (IEnumerable<(string Key, string Value)>)new List<(string Key, string Value)>()).Except(Vars)),
+                Vars: new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Except(Vars)),
                 Name: it.Name,
                 ConfigFile: it.ConfigFile,
                 Diagnostics: it.Diagnostics,

@@ -45,7 +45,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Args == null) throw new ArgumentNullException(nameof(Args));
 
-            return it.WithArgs((IEnumerable<string>) new List<string>(Args));
+            return it.WithArgs(new List<string>(Args));
         }
 
         /// <summary>
@@ -68,7 +68,6 @@ namespace HostApi
 
             return
                 it.WithArgs(
-                    (IEnumerable<string>)
                     new List<string>((it.Args ?? new List<string>()).Concat(Args))
                 );
         }
@@ -85,7 +84,6 @@ namespace HostApi
 
             return
                 it.WithArgs(
-                    (IEnumerable<string>)
                     new List<string>((it.Args ?? new List<string>()).Without(Args))
                 );
         }
@@ -101,7 +99,6 @@ namespace HostApi
 
             return
                 it.WithArgs(
-                    (IEnumerable<string>)
                     new List<string>((it.Args ?? new List<string>()).Concat(Args))
                 );
         }
@@ -117,7 +114,6 @@ namespace HostApi
 
             return
                 it.WithArgs(
-                    (IEnumerable<string>)
                     new List<string>((it.Args ?? new List<string>()).Without(Args))
                 );
         }
@@ -158,7 +154,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Vars == null) throw new ArgumentNullException(nameof(Vars));
 
-            return it.WithVars((IEnumerable<(string Key, string Value)>) new List<(string Key, string Value)>(Vars));
+            return it.WithVars(new List<(string Key, string Value)>(Vars));
         }
 
         /// <summary>
@@ -181,7 +177,6 @@ namespace HostApi
 
             return
                 it.WithVars(
-                    (IEnumerable<(string Key, string Value)>)
                     new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Concat(Vars))
                 );
         }
@@ -198,7 +193,6 @@ namespace HostApi
 
             return
                 it.WithVars(
-                    (IEnumerable<(string Key, string Value)>)
                     new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Except(Vars))
                 );
         }
@@ -214,7 +208,6 @@ namespace HostApi
 
             return
                 it.WithVars(
-                    (IEnumerable<(string Key, string Value)>)
                     new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Concat(Vars))
                 );
         }
@@ -230,7 +223,6 @@ namespace HostApi
 
             return
                 it.WithVars(
-                    (IEnumerable<(string Key, string Value)>)
                     new List<(string Key, string Value)>((it.Vars ?? new List<(string Key, string Value)>()).Except(Vars))
                 );
         }
@@ -271,7 +263,7 @@ namespace HostApi
             if (it == null) throw new ArgumentNullException(nameof(it));
             if (Owners == null) throw new ArgumentNullException(nameof(Owners));
 
-            return it.WithOwners((IEnumerable<string>) new List<string>(Owners));
+            return it.WithOwners(new List<string>(Owners));
         }
 
         /// <summary>
@@ -294,7 +286,6 @@ namespace HostApi
 
             return
                 it.WithOwners(
-                    (IEnumerable<string>)
                     new List<string>((it.Owners ?? new List<string>()).Concat(Owners))
                 );
         }
@@ -311,7 +302,6 @@ namespace HostApi
 
             return
                 it.WithOwners(
-                    (IEnumerable<string>)
                     new List<string>((it.Owners ?? new List<string>()).Except(Owners))
                 );
         }
@@ -327,7 +317,6 @@ namespace HostApi
 
             return
                 it.WithOwners(
-                    (IEnumerable<string>)
                     new List<string>((it.Owners ?? new List<string>()).Concat(Owners))
                 );
         }
@@ -343,7 +332,6 @@ namespace HostApi
 
             return
                 it.WithOwners(
-                    (IEnumerable<string>)
                     new List<string>((it.Owners ?? new List<string>()).Except(Owners))
                 );
         }

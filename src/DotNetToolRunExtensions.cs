@@ -23,7 +23,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>(Args), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(new List<string>(Args), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -37,7 +37,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -45,21 +45,21 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Args is null) throw new ArgumentNullException(nameof(Args));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetToolRun AddArgs(this DotNetToolRun it, IEnumerable<string> Args)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(new List<string>((it.Args ?? new List<string>()).Concat(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetToolRun RemoveArgs(this DotNetToolRun it, IEnumerable<string> Args)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolRun((IEnumerable<string>)new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(new List<string>((it.Args ?? new List<string>()).Without(Args)), it.Vars, it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         #endregion
@@ -78,7 +78,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Vars is null) throw new ArgumentNullException(nameof(Vars));
-            return new DotNetToolRun(it.Args, (IEnumerable<(string, string)>)new List<(string, string)>(Vars), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(it.Args, new List<(string, string)>(Vars), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -92,7 +92,7 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Vars is null) throw new ArgumentNullException(nameof(Vars));
-            return new DotNetToolRun(it.Args, (IEnumerable<(string, string)>)new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Concat(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(it.Args, new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Concat(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -100,21 +100,21 @@ namespace HostApi
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
             if (Vars is null) throw new ArgumentNullException(nameof(Vars));
-            return new DotNetToolRun(it.Args, (IEnumerable<(string, string)>)new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Except(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(it.Args, new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Except(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetToolRun AddVars(this DotNetToolRun it, IEnumerable<(string, string)> Vars)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolRun(it.Args, (IEnumerable<(string, string)>)new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Concat(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(it.Args, new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Concat(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static DotNetToolRun RemoveVars(this DotNetToolRun it, IEnumerable<(string, string)> Vars)
         {
             if (it is null) throw new ArgumentNullException(nameof(it));
-            return new DotNetToolRun(it.Args, (IEnumerable<(string, string)>)new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Except(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetToolRun(it.Args, new List<(string, string)>((it.Vars ?? new List<(string, string)>()).Except(Vars)), it.CommandName, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         #endregion

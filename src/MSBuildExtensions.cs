@@ -24,7 +24,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Args is null) throw new ArgumentNullException(nameof(Args));
-      return new MSBuild((IEnumerable<string>)new List<string>(Args), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(new List<string>(Args), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -39,7 +39,7 @@ namespace HostApi
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Args is null) throw new ArgumentNullException(nameof(Args));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Concat(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(new List<string>(vArgs.Concat(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -48,7 +48,7 @@ namespace HostApi
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Args is null) throw new ArgumentNullException(nameof(Args));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -56,7 +56,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Concat(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(new List<string>(vArgs.Concat(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -64,7 +64,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       IEnumerable<string> vArgs = it.Args ?? new List<string>();
-      return new MSBuild((IEnumerable<string>)new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(new List<string>(vArgs.Without(Args)), it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -81,7 +81,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Props is null) throw new ArgumentNullException(nameof(Props));
-      return new MSBuild(it.Args, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(Props), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, new List<(string name, string value)>(Props), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -97,7 +97,7 @@ namespace HostApi
       if (Props is null) throw new ArgumentNullException(nameof(Props));
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vProps.Concat(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, new List<(string name, string value)>(vProps.Concat(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -107,7 +107,7 @@ namespace HostApi
       if (Props is null) throw new ArgumentNullException(nameof(Props));
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vProps.Except(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, new List<(string name, string value)>(vProps.Except(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -116,7 +116,7 @@ namespace HostApi
       if (it is null) throw new ArgumentNullException(nameof(it));
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vProps.Concat(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, new List<(string name, string value)>(vProps.Concat(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -125,7 +125,7 @@ namespace HostApi
       if (it is null) throw new ArgumentNullException(nameof(it));
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vProps.Except(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, new List<(string name, string value)>(vProps.Except(Props)), it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -142,7 +142,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (Vars is null) throw new ArgumentNullException(nameof(Vars));
-      return new MSBuild(it.Args, it.Props, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(Vars), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, new List<(string name, string value)>(Vars), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -159,7 +159,7 @@ namespace HostApi
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vVars.Concat(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, new List<(string name, string value)>(vVars.Concat(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -170,7 +170,7 @@ namespace HostApi
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vVars.Except(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, new List<(string name, string value)>(vVars.Except(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -180,7 +180,7 @@ namespace HostApi
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vVars.Concat(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, new List<(string name, string value)>(vVars.Concat(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -190,7 +190,7 @@ namespace HostApi
       IEnumerable<string> vArgs = it.Args;
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vVars.Except(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, new List<(string name, string value)>(vVars.Except(Vars)), it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -207,7 +207,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (RestoreProps is null) throw new ArgumentNullException(nameof(RestoreProps));
-      return new MSBuild(it.Args, it.Props, it.Vars, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(RestoreProps), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, it.Vars, new List<(string name, string value)>(RestoreProps), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -225,7 +225,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, vVars, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vRestoreProps.Concat(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, new List<(string name, string value)>(vRestoreProps.Concat(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -237,7 +237,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, vVars, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vRestoreProps.Except(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, new List<(string name, string value)>(vRestoreProps.Except(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -248,7 +248,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, vVars, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vRestoreProps.Concat(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, new List<(string name, string value)>(vRestoreProps.Concat(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -259,7 +259,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vProps = it.Props;
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps ?? new List<(string name, string value)>();
-      return new MSBuild(vArgs, vProps, vVars, (IEnumerable<(string name, string value)>)new List<(string name, string value)>(vRestoreProps.Except(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, new List<(string name, string value)>(vRestoreProps.Except(RestoreProps)), it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -276,7 +276,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (InputResultsCaches is null) throw new ArgumentNullException(nameof(InputResultsCaches));
-      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, (IEnumerable<string>)new List<string>(InputResultsCaches), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, new List<string>(InputResultsCaches), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -295,7 +295,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, (IEnumerable<string>)new List<string>(vInputResultsCaches.Concat(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, new List<string>(vInputResultsCaches.Concat(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -308,7 +308,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, (IEnumerable<string>)new List<string>(vInputResultsCaches.Except(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, new List<string>(vInputResultsCaches.Except(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -320,7 +320,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, (IEnumerable<string>)new List<string>(vInputResultsCaches.Concat(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, new List<string>(vInputResultsCaches.Concat(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -332,7 +332,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vVars = it.Vars;
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, (IEnumerable<string>)new List<string>(vInputResultsCaches.Except(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, new List<string>(vInputResultsCaches.Except(InputResultsCaches)), it.IgnoreProjectExtensions, it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -349,7 +349,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (IgnoreProjectExtensions is null) throw new ArgumentNullException(nameof(IgnoreProjectExtensions));
-      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, (IEnumerable<string>)new List<string>(IgnoreProjectExtensions), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, new List<string>(IgnoreProjectExtensions), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -369,7 +369,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, (IEnumerable<string>)new List<string>(vIgnoreProjectExtensions.Concat(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, new List<string>(vIgnoreProjectExtensions.Concat(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -383,7 +383,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, (IEnumerable<string>)new List<string>(vIgnoreProjectExtensions.Except(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, new List<string>(vIgnoreProjectExtensions.Except(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -396,7 +396,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, (IEnumerable<string>)new List<string>(vIgnoreProjectExtensions.Concat(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, new List<string>(vIgnoreProjectExtensions.Concat(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -409,7 +409,7 @@ namespace HostApi
       IEnumerable<(string name, string value)> vRestoreProps = it.RestoreProps;
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, (IEnumerable<string>)new List<string>(vIgnoreProjectExtensions.Except(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, new List<string>(vIgnoreProjectExtensions.Except(IgnoreProjectExtensions)), it.WarnAsError, it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -426,7 +426,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (WarnAsError is null) throw new ArgumentNullException(nameof(WarnAsError));
-      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, (IEnumerable<string>)new List<string>(WarnAsError), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, new List<string>(WarnAsError), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -447,7 +447,7 @@ namespace HostApi
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, (IEnumerable<string>)new List<string>(vWarnAsError.Concat(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, new List<string>(vWarnAsError.Concat(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -462,7 +462,7 @@ namespace HostApi
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, (IEnumerable<string>)new List<string>(vWarnAsError.Except(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, new List<string>(vWarnAsError.Except(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -476,7 +476,7 @@ namespace HostApi
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, (IEnumerable<string>)new List<string>(vWarnAsError.Concat(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, new List<string>(vWarnAsError.Concat(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -490,7 +490,7 @@ namespace HostApi
       IEnumerable<string> vInputResultsCaches = it.InputResultsCaches;
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, (IEnumerable<string>)new List<string>(vWarnAsError.Except(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, new List<string>(vWarnAsError.Except(WarnAsError)), it.WarnAsMessage, it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
@@ -507,7 +507,7 @@ namespace HostApi
     {
       if (it is null) throw new ArgumentNullException(nameof(it));
       if (WarnAsMessage is null) throw new ArgumentNullException(nameof(WarnAsMessage));
-      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, (IEnumerable<string>)new List<string>(WarnAsMessage), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(it.Args, it.Props, it.Vars, it.RestoreProps, it.InputResultsCaches, it.IgnoreProjectExtensions, it.WarnAsError, new List<string>(WarnAsMessage), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -529,7 +529,7 @@ namespace HostApi
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError;
       IEnumerable<string> vWarnAsMessage = it.WarnAsMessage ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, (IEnumerable<string>)new List<string>(vWarnAsMessage.Concat(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, new List<string>(vWarnAsMessage.Concat(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -545,7 +545,7 @@ namespace HostApi
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError;
       IEnumerable<string> vWarnAsMessage = it.WarnAsMessage ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, (IEnumerable<string>)new List<string>(vWarnAsMessage.Except(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, new List<string>(vWarnAsMessage.Except(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -560,7 +560,7 @@ namespace HostApi
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError;
       IEnumerable<string> vWarnAsMessage = it.WarnAsMessage ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, (IEnumerable<string>)new List<string>(vWarnAsMessage.Concat(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, new List<string>(vWarnAsMessage.Concat(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -575,7 +575,7 @@ namespace HostApi
       IEnumerable<string> vIgnoreProjectExtensions = it.IgnoreProjectExtensions;
       IEnumerable<string> vWarnAsError = it.WarnAsError;
       IEnumerable<string> vWarnAsMessage = it.WarnAsMessage ?? new List<string>();
-      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, (IEnumerable<string>)new List<string>(vWarnAsMessage.Except(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
+      return new MSBuild(vArgs, vProps, vVars, vRestoreProps, vInputResultsCaches, vIgnoreProjectExtensions, vWarnAsError, new List<string>(vWarnAsMessage.Except(WarnAsMessage)), it.ExecutablePath, it.WorkingDirectory, it.Project, it.Target, it.MaxCpuCount, it.ToolsVersion, it.NodeReuse, it.Preprocess, it.DetailedSummary, it.Restore, it.ProfileEvaluation, it.IsolateProjects, it.OutputResultsCache, it.GraphBuild, it.LowPriority, it.NoAutoResponse, it.NoLogo, it.DisplayVersion, it.Verbosity, it.Diagnostics, it.ShortName);
     }
 
 
