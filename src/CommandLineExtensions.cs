@@ -84,13 +84,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
             var args = new List<string>((it.Args ?? new List<string>()).Concat(Args));
-            var vars = it.Vars;
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, args, it.Vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -105,13 +101,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Args));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
             var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
-            var vars = it.Vars;
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, args, it.Vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -122,13 +114,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
             var args = new List<string>((it.Args ?? new List<string>()).Concat(Args));
-            var vars = it.Vars;
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, args, it.Vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -139,13 +127,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
             var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
-            var vars = it.Vars;
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, args, it.Vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -192,13 +176,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Vars));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Concat(Vars));
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, it.Args, vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -213,13 +193,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Vars));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Except(Vars));
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, it.Args, vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -230,13 +206,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Concat(Vars));
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, it.Args, vars, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -247,13 +219,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Except(Vars));
-            var shortName = it.ShortName;
 
-            return new CommandLine(executablePath, workingDirectory, args, vars, shortName);
+            return new CommandLine(it.ExecutablePath, it.WorkingDirectory, it.Args, vars, it.ShortName);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -55,12 +55,8 @@ namespace HostApi
             }
 
             var args = new List<string>((it.Args ?? new List<string>()).Concat(Args));
-            var vars = it.Vars;
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(args, it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -76,12 +72,8 @@ namespace HostApi
             }
 
             var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
-            var vars = it.Vars;
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(args, it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -93,12 +85,8 @@ namespace HostApi
             }
 
             var args = new List<string>((it.Args ?? new List<string>()).Concat(Args));
-            var vars = it.Vars;
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(args, it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -110,12 +98,8 @@ namespace HostApi
             }
 
             var args = new List<string>((it.Args ?? new List<string>()).Without(Args));
-            var vars = it.Vars;
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(args, it.Vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -162,13 +146,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Vars));
             }
 
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Concat(Vars));
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(it.Args, vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -183,13 +163,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(Vars));
             }
 
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Except(Vars));
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(it.Args, vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -200,13 +176,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Concat(Vars));
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(it.Args, vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -217,13 +189,9 @@ namespace HostApi
                 throw new ArgumentNullException(nameof(it));
             }
 
-            var args = it.Args;
             var vars = new List<(string key, string val)>((it.Vars ?? new List<(string key, string val)>()).Except(Vars));
-            var executablePath = it.ExecutablePath;
-            var workingDirectory = it.WorkingDirectory;
-            var shortName = it.ShortName;
 
-            return new DockerCustom(args, vars, executablePath, workingDirectory, shortName);
+            return new DockerCustom(it.Args, vars, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
