@@ -42,7 +42,7 @@ namespace HostApi {
             if (Args == null) {
                 throw new ArgumentNullException("Args") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Concat(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).Concat(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -53,7 +53,7 @@ namespace HostApi {
             if (Args == null) {
                 throw new ArgumentNullException("Args") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -61,7 +61,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Concat(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).Concat(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -69,7 +69,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(new System.Collections.Generic.List<System.String>((it.Args ?? new System.Collections.Generic.List<System.String>()).Without(Args)), it.Vars, it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -104,7 +104,7 @@ namespace HostApi {
             if (Vars == null) {
                 throw new ArgumentNullException("Vars") ;
             }
-            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).AsEnumerable().Concat(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).Concat(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -115,7 +115,7 @@ namespace HostApi {
             if (Vars == null) {
                 throw new ArgumentNullException("Vars") ;
             }
-            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).AsEnumerable().Except(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).Except(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -123,7 +123,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).AsEnumerable().Concat(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).Concat(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -131,7 +131,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).AsEnumerable().Except(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, new System.Collections.Generic.List<(System.String Key, System.String Value)>((it.Vars ?? new System.Collections.Generic.List<(System.String Key, System.String Value)>()).Except(Vars)), it.Sources, it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -166,7 +166,7 @@ namespace HostApi {
             if (Sources == null) {
                 throw new ArgumentNullException("Sources") ;
             }
-            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Concat(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).Concat(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -177,7 +177,7 @@ namespace HostApi {
             if (Sources == null) {
                 throw new ArgumentNullException("Sources") ;
             }
-            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Except(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).Except(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -185,7 +185,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Concat(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).Concat(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -193,7 +193,7 @@ namespace HostApi {
             if (it == null) {
                 throw new ArgumentNullException("it") ;
             }
-            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).AsEnumerable().Except(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
+            return new DotNetNewDetails(it.Args, it.Vars, new System.Collections.Generic.List<System.String>((it.Sources ?? new System.Collections.Generic.List<System.String>()).Except(Sources)), it.TemplateName, it.Force, it.Verbosity, it.Diagnostics, it.ExecutablePath, it.WorkingDirectory, it.ShortName);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
